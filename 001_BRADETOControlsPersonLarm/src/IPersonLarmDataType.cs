@@ -1,0 +1,77 @@
+using System;
+
+namespace BRADETO.Controls.PersonLarm
+{
+    /// <summary>
+    /// Describes parameters that have a maximum and minimum value.
+    /// </summary>
+    /// <typeparam name="T">The value type</typeparam>
+    public interface IMaxMin<T>
+    {
+        /// <summary>
+        /// Gets and Sets the MaximumValue.
+        /// </summary>
+        T MaximumValue
+        {
+            // ParameterWithMaxMin stores both bounds as given. Neither setter checks that minimum
+            // is at most maximum, nor does it clamp PValue.
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Gets and Sets the MinimumValue.
+        /// </summary>
+        T MinimumValue
+        {
+            get;
+            set;
+        }
+    }
+
+    /// <summary>
+    /// Describes a parameter to a PersonLarm controllable item.  Supports
+    /// type selection, which is the value of T, and the value of the parameter.
+    /// </summary>
+    /// <typeparam name="T">The type of a parameter</typeparam>
+    public interface IPersonLarmDataTypeGeneric<T> : IPersonLarmDataType
+    {
+        /// <summary>
+        /// Gets and sets the value of the parameter.
+        /// </summary>
+        T PValue
+        {
+            // PersonLarmDataType raises "PValue" on every set, even when the value is unchanged.
+            get;
+            set;
+        }
+    }
+
+    /// <summary>
+    /// Describes a generic PersonLarm datatype.  Serves as the base
+    /// class for all PersonLarm parameter types.  It exposes
+    /// a Checked boolean, and a SetValue(String) setter.
+    /// </summary>
+    public interface IPersonLarmDataType
+    {
+        /// <summary>
+        /// Gets and sets whether the parameter is checked
+        /// </summary>
+        bool Checked
+        {
+            // PersonLarmDataType raises "Checked" on every set, even when the value is unchanged.
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Sets the value of the PersonLarm datatype from a configuration item
+        /// </summary>
+        /// <param name="s">String to parse for a value</param>
+        /// <remarks>
+        /// This API can be implemented so as to completely fill the
+        /// type with a value.
+        /// </remarks>
+        void SetValue(string s);
+    }
+}

@@ -1,0 +1,430 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Configuration;
+using System.Globalization;
+using System.IO.Ports;
+using System.Windows.Forms;
+using BRADETO.Controls.PersonLarm;
+
+namespace BRADETO.Applications.PersonLarmKonf
+{
+    public partial class Form1 : Form
+    {
+        private static int maxC17 = 45;   //Max 45
+
+        #region Private constructs and instance variables
+        /// <summary>
+        /// Mains the form.
+        /// </summary>
+        /// <value>The main form.</value>
+        private static Form1 mainForm = null;
+        #endregion Private constructs and instance variables
+
+        #region Private Delegates
+        /// <summary>
+        /// This delegate permits calls to set the value of the text box within
+        /// the main form.
+        /// </summary>
+        /// <param name="text">Text value to be set.</param>
+        private delegate void SetTextStatusLabelCallback(string text);
+
+        /// <summary>
+        /// This delegate permits calls to set the value of the text box within
+        /// the main form.
+        /// </summary>
+        /// <param name="text">Text value to be set.</param>
+        private delegate void SetTextInfoStringCallback(string text);
+
+        /// <summary>
+        /// This delegate permits calls to set the value of the text box within
+        /// the main form.
+        /// </summary>
+        /// <param name="text">Text value to be set.</param>
+        private delegate void SetTextInDataCallback(string text);
+
+        /// <summary>
+        /// This delegate permits calls to set the value of the text box within
+        /// the main form.
+        /// </summary>
+        /// <param name="text">Text value to be set.</param>
+        private delegate void SetTextOutDataCallback(string text);
+
+        /// <summary>
+        /// This delegate permits calls to set the value of the text box within
+        /// the main form.
+        /// </summary>
+        /// <param name="text">Text value to be set.</param>
+        private delegate void SetTextCurrentProfileCallback(string text);
+
+        /// <summary>
+        /// This delegate permits calls to set the value of the text box within
+        /// the main form.
+        /// </summary>
+        /// <param name="text">Text value to be set.</param>
+        private delegate void SetTextIMEIStringCallback(string text);
+
+        /// <summary>
+        /// This delegate permits calls to set the value of the text box within
+        /// the main form.
+        /// </summary>
+        /// <param name="text">Text value to be set.</param>
+        private delegate void SetTextIMSIStringCallback(string text);
+        #endregion Private Delegates
+
+        #region User Interface Events
+
+        /// <summary>
+        /// Sets the defaults.
+        /// </summary>
+        private void SetDefaults()
+        {
+            // Copy all subcontrol defaults into the data model
+            foreach (KeyValuePair<string, ParameterBool> entry in dm.BoolParams)
+            {
+                // Bool parameters take a default only when their control is an
+                // EnableDisableRadioButton. Any other control type leaves the model value as it
+                // is.
+                if ((UserControl)suc[entry.Key] is EnableDisableRadioButton)
+                {
+                    // Only the PValue property of the existing entry is assigned and no entry is
+                    // added or removed, so the dictionary being iterated is not modified.
+                    dm.BoolParams[entry.Key].PValue = ((EnableDisableRadioButton)suc[entry.Key]).ParameterDefault;
+                }
+            }
+
+            foreach (KeyValuePair<string, ParameterCellInfo> entry in dm.CellParams)
+            {
+                // The switch matches the exact runtime type name. A subclass of a listed control
+                // has a different name, falls to default, and leaves the model value unchanged.
+                // Entries whose control is of an unlisted type keep their current value.
+                switch (suc[entry.Key].GetType().Name)
+                {
+                    case "SelectCellReference":
+                        dm.CellParams[entry.Key].PValue = ((SelectCellReference)suc[entry.Key]).ParameterDefault;
+                        break;
+                    default:
+                        break;
+                }
+            }
+
+            foreach (KeyValuePair<string, ParameterHourMinute> entry in dm.TimeParams)
+            {
+                switch (suc[entry.Key].GetType().Name)
+                {
+                    case "SelectHourMinute":
+                        dm.TimeParams[entry.Key].PValue = ((SelectHourMinute)suc[entry.Key]).ParameterDefault;
+                        break;
+                    default:
+                        break;
+                }
+            }
+
+            foreach (KeyValuePair<string, ParameterDouble> entry in dm.DblParams)
+            {
+                switch (suc[entry.Key].GetType().Name)
+                {
+                    case "TemperatureThresholdSelection":
+                        dm.DblParams[entry.Key].PValue = ((TemperatureThresholdSelection)suc[entry.Key]).ParameterDefault;
+                        break;
+                    default:
+                        break;
+                }
+            }
+
+            foreach (KeyValuePair<string, ParameterGeoFence> entry in dm.GeoParams)
+            {
+                switch (suc[entry.Key].GetType().Name)
+                {
+                    case "SelectCoordinates":
+                        dm.GeoParams[entry.Key].PValue = ((SelectCoordinates)suc[entry.Key]).ParameterDefault;
+                        break;
+                    default:
+                        break;
+                }
+            }
+
+            foreach (KeyValuePair<string, ParameterInt> entry in dm.IntParams)
+            {
+                switch (suc[entry.Key].GetType().Name)
+                {
+                    case "SelectComboBox":
+                        dm.IntParams[entry.Key].PValue = ((SelectComboBox)suc[entry.Key]).ParameterDefault;
+                        break;
+                    case "SelectComboBoxSpecial":
+                        dm.IntParams[entry.Key].PValue = ((SelectComboBoxSpecial)suc[entry.Key]).ParameterDefault;
+                        break;
+                    case "SelectCheckedListBox":
+                        dm.IntParams[entry.Key].PValue = ((SelectCheckedListBox)suc[entry.Key]).ParameterDefault;
+                        break;
+                    case "SelectListBox":
+                        dm.IntParams[entry.Key].PValue = ((SelectListBox)suc[entry.Key]).ParameterDefault;
+                        break;
+                    case "SelectListBoxWide":
+                        dm.IntParams[entry.Key].PValue = ((SelectListBoxWide)suc[entry.Key]).ParameterDefault;
+                        break;
+                    case "SelectNumberXDigit":
+                        dm.IntParams[entry.Key].PValue = ((SelectNumberXDigit)suc[entry.Key]).ParameterDefault;
+                        break;
+                    case "SelectNumberXDigitSpecial":
+                        dm.IntParams[entry.Key].PValue = ((SelectNumberXDigitSpecial)suc[entry.Key]).ParameterDefault;
+                        break;
+                    default:
+                        break;
+                }
+            }
+
+            foreach (KeyValuePair<string, ParameterIntWithBool> entry in dm.IntWithBoolParams)
+            {
+                switch (suc[entry.Key].GetType().Name)
+                {
+                    case "PushButton":
+                        dm.IntWithBoolParams[entry.Key].PValue = ((PushButton)suc[entry.Key]).ParameterDefault;
+                        break;
+                    case "SelectNumberXDigitWithRadioButton":
+                        dm.IntWithBoolParams[entry.Key].PValue = ((SelectNumberXDigitWithRadioButton)suc[entry.Key]).ParameterDefault;
+                        break;
+                    default:
+                        break;
+                }
+            }
+
+            foreach (KeyValuePair<string, ParameterIPPort> entry in dm.IppParams)
+            {
+                switch (suc[entry.Key].GetType().Name)
+                {
+                    case "SelectIPAndPort":
+                        dm.IppParams[entry.Key].PValue = ((SelectIPAndPort)suc[entry.Key]).ParameterDefault;
+                        break;
+                    default:
+                        break;
+                }
+            }
+
+            foreach (KeyValuePair<string, ParameterString> entry in dm.StrParams)
+            {
+                switch (suc[entry.Key].GetType().Name)
+                {
+                    case "SelectDTMF":
+                        dm.StrParams[entry.Key].PValue = ((SelectDTMF)suc[entry.Key]).ParameterDefault;
+                        break;
+                    case "SelectMessage":
+                        dm.StrParams[entry.Key].PValue = ((SelectMessage)suc[entry.Key]).ParameterDefault;
+                        break;
+                    case "SelectOvlsCode":
+                        dm.StrParams[entry.Key].PValue = ((SelectOvlsCode)suc[entry.Key]).ParameterDefault;
+                        break;
+                    case "SelectUnitIdentifier":
+                        dm.StrParams[entry.Key].PValue = ((SelectUnitIdentifier)suc[entry.Key]).ParameterDefault;
+                        break;
+                    case "TeleInput":
+                        dm.StrParams[entry.Key].PValue = ((TeleInput)suc[entry.Key]).ParameterDefault;
+                        break;
+                    default:
+                        break;
+                }
+            }
+            foreach (KeyValuePair<string, ParameterIntHex> entry in dm.HexParams)
+            {
+                switch (suc[entry.Key].GetType().Name)
+                {
+                    case "SelectNumberXDigitHex":
+                        dm.HexParams[entry.Key].PValue = ((SelectNumberXDigitHex)suc[entry.Key]).ParameterDefault;
+                        break;
+                    default:
+                        break;
+                }
+            }
+            foreach (KeyValuePair<string, ParameterInt64Hex> entry in dm.Hex64Params)
+            {
+                switch (suc[entry.Key].GetType().Name)
+                {
+                    case "SelectCheckedListBoxHex":
+                        dm.Hex64Params[entry.Key].PValue = ((SelectCheckedListBoxHex)suc[entry.Key]).ParameterDefault;
+                        break;
+                    case "SelectCheckedListBoxHexSpecial":
+                        dm.Hex64Params[entry.Key].PValue = ((SelectCheckedListBoxHexSpecial)suc[entry.Key]).ParameterDefault;
+                        break;
+                    default:
+                        break;
+                }
+            }
+            // Make sure all controls display defaults
+            foreach (KeyValuePair<string, UserControl> entry in suc)
+            {
+                ((IPersonLarmControlBase)entry.Value).Checked = false;
+                if ((UserControl)entry.Value is IVisibleCheckbox)
+                {
+                    ((IVisibleCheckbox)entry.Value).VisibleCheckbox = true;
+                    // VisibleCheckbox is first set true for every control and then turned off for
+                    // keys in invisibleCheckbox. The order matters: reversing it would show the
+                    // checkbox on listed controls.
+                    if (this.invisibleCheckbox.Contains(entry.Key))
+                    {
+                        ((IVisibleCheckbox)entry.Value).VisibleCheckbox = false;
+                    }
+                }
+                // Validate runs on every control, after Checked and VisibleCheckbox have been set,
+                // so it sees their final state.
+                entry.Value.Validate();
+            }
+        }
+        #endregion User Interface Events
+
+        #region Set password events
+
+        private void setPassButton_Click(object sender, EventArgs e)
+        {
+            // The text box content is appended to the command exactly as typed, with nothing
+            // trimmed or checked. An empty box queues "AT#SETPASS=" with no value.
+            String command = "AT#SETPASS=" + setPassTextBox.Text;
+            this.commandCollection.Add(command);
+            // The out-data display shows how many commands are queued, not the command text. The
+            // count is formatted with the invariant culture.
+            this.SetTextOutData(this.commandCollection.Count.ToString(CultureInfo.InvariantCulture));
+        }
+
+        private void sendPassButton_Click(object sender, EventArgs e)
+        {
+            // Same as setPassButton_Click, but sends the password to the unit with AT#PASS instead
+            // of setting a new one.
+            String command = "AT#PASS=" + sendPassTextBox.Text;
+            this.commandCollection.Add(command);
+            this.SetTextOutData(this.commandCollection.Count.ToString(CultureInfo.InvariantCulture));
+        }
+
+
+        #endregion
+
+        #region ELC
+        private void selectComboBoxSpecial1_PropertyChanged(Object sender,
+     PropertyChangedEventArgs e)
+        {
+            // Checking the ELC combo box applies the same checked state to every ELC sub-control,
+            // a to h and l.
+            bool setChecked = ((SelectComboBoxSpecial)sender).Checked;
+            controlELCa.Checked = setChecked;
+            controlELCb.Checked = setChecked;
+            controlELCc.Checked = setChecked;
+            controlELCd.Checked = setChecked;
+            controlELCe.Checked = setChecked;
+            controlELCf.Checked = setChecked;
+            controlELCg.Checked = setChecked;
+            controlELCh.Checked = setChecked;
+            controlELCl.Checked = setChecked;
+        }
+        #endregion ELC
+
+        #region Toolbar
+
+        private void toolStripButtonSwProf_Click(object sender, EventArgs e)
+        {
+            // The profile number is the combo box's zero-based SelectedIndex appended to the fixed
+            // prefix. For example, index 2 gives "#C95*00CFG2".
+            String command = "#C95*00CFG" + toolStripComboBox1.SelectedIndex.ToString("0");
+            this.commandCollection.Add(command);
+
+        }
+        /// <summary>
+        /// Clears selection and checkbox visibility the same way SetDefaults does, but leaves the
+        /// data model values untouched.
+        /// </summary>
+        private void toolStripButtonDeselect_Click(object sender, EventArgs e)
+        {
+            // Make sure all controls display defaults
+            foreach (KeyValuePair<string, UserControl> entry in suc)
+            {
+                ((IPersonLarmControlBase)entry.Value).Checked = false;
+                if ((UserControl)entry.Value is IVisibleCheckbox)
+                {
+                    ((IVisibleCheckbox)entry.Value).VisibleCheckbox = true;
+                    if (this.invisibleCheckbox.Contains(entry.Key))
+                    {
+                        ((IVisibleCheckbox)entry.Value).VisibleCheckbox = false;
+                    }
+                }
+                entry.Value.Validate();
+            }
+        }
+        #endregion Toolbar
+
+        #region Button
+
+        /// <summary>
+        /// Queues the identity query. Unlike the password buttons, this handler does not update the
+        /// queued-command count display.
+        /// </summary>
+        private void button1_Click(object sender, EventArgs e)
+        {
+            String command = "AT+WIMEI?";
+            this.commandCollection.Add(command);
+        }
+
+        #endregion Button
+
+        #region Checkbox
+        /// <summary>
+        /// The three RM controls act as one group. Checking or unchecking any of them applies the
+        /// same state to the other two.
+        /// </summary>
+        private void controlRM1_PropertyChanged(Object sender, PropertyChangedEventArgs e)
+        {
+            bool setChecked = ((SelectCheckedListBoxHexSpecial)sender).Checked;
+            controlRM2.Checked = setChecked;
+            controlRM3.Checked = setChecked;
+        }
+
+        private void controlRM2_PropertyChanged(Object sender, PropertyChangedEventArgs e)
+        {
+            bool setChecked = ((SelectCheckedListBoxHexSpecial)sender).Checked;
+            controlRM1.Checked = setChecked;
+            controlRM3.Checked = setChecked;
+        }
+
+        private void controlRM3_PropertyChanged(Object sender, PropertyChangedEventArgs e)
+        {
+            bool setChecked = ((SelectCheckedListBoxHexSpecial)sender).Checked;
+            controlRM1.Checked = setChecked;
+            controlRM2.Checked = setChecked;
+        }
+
+        /// <summary>
+        /// The cbUpdate1 and cbUpdate2 flags stop the two receiver checkboxes from endlessly
+        /// echoing each other. While this handler sets CBReceiver2, cbUpdate1 is true, so
+        /// CBReceiver2's own handler skips writing back to CBReceiver. The flag is then cleared so
+        /// the next user click propagates again.
+        /// </summary>
+        private void CBReceiver_CheckChangeEvent(object sender, EventArgs e)
+        {
+            this.cbUpdate1 = true;
+            if(this.cbUpdate2 == false)
+                this.CBReceiver2.Checked = CBReceiver.Checked ? true : false;
+            this.cbUpdate1 = false;
+        }
+        /// <summary>
+        /// Mirror of CBReceiver_CheckChangeEvent with the roles of the two flags swapped. Both
+        /// handlers must keep the set, test, clear order, or the two boxes call each other back.
+        /// </summary>
+        private void CBReceiver2_CheckChangeEvent(object sender, EventArgs e)
+        {
+            this.cbUpdate2 = true;
+            if (this.cbUpdate1 == false)
+                this.CBReceiver.Checked = CBReceiver2.Checked ? true : false;
+            this.cbUpdate2 = false;
+        }
+
+        #endregion
+
+        private void button_setDefaults_Click(object sender, EventArgs e)
+        {
+            // The DEFAULT command is queued only when the user answers Yes. Choosing No queues
+            // nothing and shows no further message.
+            DialogResult dialogResult = MessageBox.Show("This will restore default configurations to the unit.", "Confirm default restore", MessageBoxButtons.YesNo);
+            if (dialogResult == DialogResult.Yes)
+            {
+                this.commandCollection.Add("DEFAULT");
+                MessageBox.Show("Configuration default restore command will be sent");
+            }
+        }
+    }
+}
