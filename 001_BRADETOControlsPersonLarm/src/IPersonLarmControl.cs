@@ -5,9 +5,12 @@ namespace BRADETO.Controls.PersonLarm
 	/// <summary>
 	/// Describes the property ParameterDescription, used to identify a setting
 	/// that the user control is displaying.
+	/// Shared members of every parameter editing control, whatever its value type.
 	/// </summary>
 	public interface IPersonLarmControlBase
 	{
+		bool Checked { get; set; }
+
 		/// <summary>
 		/// Gets or Sets the description of the parameter that is associated with a control
 		/// </summary>
@@ -21,6 +24,7 @@ namespace BRADETO.Controls.PersonLarm
 
     /// <summary>
     /// Get or Set a boolean to enable or disable a given "enable or disable" checkbox.
+    /// Lets the owner show or hide a control's checkbox.
     /// </summary>
 	public interface IVisibleCheckbox
 	{
@@ -37,10 +41,16 @@ namespace BRADETO.Controls.PersonLarm
 
     /// <summary>
     /// Generic parameter type, used with Generic interfaces
+    /// Base interface for a basic control. 
+    /// Holds basic parameter name, value, checkbox variables.
     /// </summary>
     /// <typeparam name="T">The parameter type</typeparam>
-	public interface IPersonLarmControlGeneric<T>
+    /// <typeparam name="T">datatype of the control's parameter value</typeparam>
+	public interface IPersonLarmControlGeneric<T> : IPersonLarmControlBase
 	{
+        /// <summary>
+        /// ParamData holds the current value and ParameterDefault the value used as the default.
+        /// </summary>
 		/// <summary>
 		/// Display and configure a paramater of tyoe T
 		/// </summary>

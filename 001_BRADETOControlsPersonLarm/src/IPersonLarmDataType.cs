@@ -4,11 +4,15 @@ namespace BRADETO.Controls.PersonLarm
 {
     /// <summary>
     /// Describes parameters that have a maximum and minimum value.
+    /// Interface for basic controls with minimum and maximum
+    /// parameters.
     /// </summary>
     /// <typeparam name="T">The value type</typeparam>
+    /// <typeparam name="T">System.Comparable data type</typeparam>
     public interface IMaxMin<T>
     {
         /// <summary>
+        /// Upper and lower limits used by controls of this type.
         /// Gets and Sets the MaximumValue.
         /// </summary>
         T MaximumValue
@@ -32,12 +36,15 @@ namespace BRADETO.Controls.PersonLarm
     /// <summary>
     /// Describes a parameter to a PersonLarm controllable item.  Supports
     /// type selection, which is the value of T, and the value of the parameter.
+    /// Base interface for basic device parameter data. 
     /// </summary>
     /// <typeparam name="T">The type of a parameter</typeparam>
+    /// <typeparam name="T">device parameter data</typeparam>
     public interface IPersonLarmDataTypeGeneric<T> : IPersonLarmDataType
     {
         /// <summary>
         /// Gets and sets the value of the parameter.
+        /// PValue holds the parsed device value. Checked marks whether the parameter is selected.
         /// </summary>
         T PValue
         {
@@ -45,6 +52,13 @@ namespace BRADETO.Controls.PersonLarm
             get;
             set;
         }
+
+        /// <summary>
+        /// Returns a string that can be sent with PX300 Command protocol to update the device
+        /// parameter.
+        /// </summary>
+        /// <returns>String value of the object data</returns>
+        new string ToString();
     }
 
     /// <summary>
@@ -66,8 +80,10 @@ namespace BRADETO.Controls.PersonLarm
 
         /// <summary>
         /// Sets the value of the PersonLarm datatype from a configuration item
+        /// Attempts to update the object's PValue data with a string retrieved from the device
         /// </summary>
         /// <param name="s">String to parse for a value</param>
+        /// <param name="s">Data received form device with PX300 protocol response</param>
         /// <remarks>
         /// This API can be implemented so as to completely fill the
         /// type with a value.
