@@ -1,6 +1,9 @@
 using BRADETO.Controls.PersonLarm;
 using Xunit;
 
+// Windows Forms under Mono wants one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace PersonLarm.Tests
 {
     public class DataTypeTests
