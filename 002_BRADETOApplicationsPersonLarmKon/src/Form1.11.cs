@@ -80,177 +80,177 @@ namespace BRADETO.Applications.PersonLarmKonf
         private void SetDefaults()
         {
             // Copy all subcontrol defaults into the data model
-            foreach (KeyValuePair<string, ParameterBool> entry in dm.BoolParams)
+            foreach (KeyValuePair<string, ParameterBool> entry in dataModel.BoolParams)
             {
                 // Bool parameters take a default only when their control is an
                 // EnableDisableRadioButton. Any other control type leaves the model value as it
                 // is.
-                if ((UserControl)suc[entry.Key] is EnableDisableRadioButton)
+                if ((UserControl)userControls[entry.Key] is EnableDisableRadioButton)
                 {
                     // Only the PValue property of the existing entry is assigned and no entry is
                     // added or removed, so the dictionary being iterated is not modified.
-                    dm.BoolParams[entry.Key].PValue = ((EnableDisableRadioButton)suc[entry.Key]).ParameterDefault;
+                    dataModel.BoolParams[entry.Key].PValue = ((EnableDisableRadioButton)userControls[entry.Key]).ParameterDefault;
                 }
             }
 
-            foreach (KeyValuePair<string, ParameterCellInfo> entry in dm.CellParams)
+            foreach (KeyValuePair<string, ParameterCellInfo> entry in dataModel.CellParams)
             {
                 // The switch matches the exact runtime type name. A subclass of a listed control
                 // has a different name, falls to default, and leaves the model value unchanged.
                 // Entries whose control is of an unlisted type keep their current value.
-                switch (suc[entry.Key].GetType().Name)
+                switch (userControls[entry.Key].GetType().Name)
                 {
                     case "SelectCellReference":
-                        dm.CellParams[entry.Key].PValue = ((SelectCellReference)suc[entry.Key]).ParameterDefault;
+                        dataModel.CellParams[entry.Key].PValue = ((SelectCellReference)userControls[entry.Key]).ParameterDefault;
                         break;
                     default:
                         break;
                 }
             }
 
-            foreach (KeyValuePair<string, ParameterHourMinute> entry in dm.TimeParams)
+            foreach (KeyValuePair<string, ParameterHourMinute> entry in dataModel.TimeParams)
             {
-                switch (suc[entry.Key].GetType().Name)
+                switch (userControls[entry.Key].GetType().Name)
                 {
                     case "SelectHourMinute":
-                        dm.TimeParams[entry.Key].PValue = ((SelectHourMinute)suc[entry.Key]).ParameterDefault;
+                        dataModel.TimeParams[entry.Key].PValue = ((SelectHourMinute)userControls[entry.Key]).ParameterDefault;
                         break;
                     default:
                         break;
                 }
             }
 
-            foreach (KeyValuePair<string, ParameterDouble> entry in dm.DblParams)
+            foreach (KeyValuePair<string, ParameterDouble> entry in dataModel.DblParams)
             {
-                switch (suc[entry.Key].GetType().Name)
+                switch (userControls[entry.Key].GetType().Name)
                 {
                     case "TemperatureThresholdSelection":
-                        dm.DblParams[entry.Key].PValue = ((TemperatureThresholdSelection)suc[entry.Key]).ParameterDefault;
+                        dataModel.DblParams[entry.Key].PValue = ((TemperatureThresholdSelection)userControls[entry.Key]).ParameterDefault;
                         break;
                     default:
                         break;
                 }
             }
 
-            foreach (KeyValuePair<string, ParameterGeoFence> entry in dm.GeoParams)
+            foreach (KeyValuePair<string, ParameterGeoFence> entry in dataModel.GeoParams)
             {
-                switch (suc[entry.Key].GetType().Name)
+                switch (userControls[entry.Key].GetType().Name)
                 {
                     case "SelectCoordinates":
-                        dm.GeoParams[entry.Key].PValue = ((SelectCoordinates)suc[entry.Key]).ParameterDefault;
+                        dataModel.GeoParams[entry.Key].PValue = ((SelectCoordinates)userControls[entry.Key]).ParameterDefault;
                         break;
                     default:
                         break;
                 }
             }
 
-            foreach (KeyValuePair<string, ParameterInt> entry in dm.IntParams)
+            foreach (KeyValuePair<string, ParameterInt> entry in dataModel.IntParams)
             {
-                switch (suc[entry.Key].GetType().Name)
+                switch (userControls[entry.Key].GetType().Name)
                 {
                     case "SelectComboBox":
-                        dm.IntParams[entry.Key].PValue = ((SelectComboBox)suc[entry.Key]).ParameterDefault;
+                        dataModel.IntParams[entry.Key].PValue = ((SelectComboBox)userControls[entry.Key]).ParameterDefault;
                         break;
                     case "SelectComboBoxSpecial":
-                        dm.IntParams[entry.Key].PValue = ((SelectComboBoxSpecial)suc[entry.Key]).ParameterDefault;
+                        dataModel.IntParams[entry.Key].PValue = ((SelectComboBoxSpecial)userControls[entry.Key]).ParameterDefault;
                         break;
                     case "SelectCheckedListBox":
-                        dm.IntParams[entry.Key].PValue = ((SelectCheckedListBox)suc[entry.Key]).ParameterDefault;
+                        dataModel.IntParams[entry.Key].PValue = ((SelectCheckedListBox)userControls[entry.Key]).ParameterDefault;
                         break;
                     case "SelectListBox":
-                        dm.IntParams[entry.Key].PValue = ((SelectListBox)suc[entry.Key]).ParameterDefault;
+                        dataModel.IntParams[entry.Key].PValue = ((SelectListBox)userControls[entry.Key]).ParameterDefault;
                         break;
                     case "SelectListBoxWide":
-                        dm.IntParams[entry.Key].PValue = ((SelectListBoxWide)suc[entry.Key]).ParameterDefault;
+                        dataModel.IntParams[entry.Key].PValue = ((SelectListBoxWide)userControls[entry.Key]).ParameterDefault;
                         break;
                     case "SelectNumberXDigit":
-                        dm.IntParams[entry.Key].PValue = ((SelectNumberXDigit)suc[entry.Key]).ParameterDefault;
+                        dataModel.IntParams[entry.Key].PValue = ((SelectNumberXDigit)userControls[entry.Key]).ParameterDefault;
                         break;
                     case "SelectNumberXDigitSpecial":
-                        dm.IntParams[entry.Key].PValue = ((SelectNumberXDigitSpecial)suc[entry.Key]).ParameterDefault;
+                        dataModel.IntParams[entry.Key].PValue = ((SelectNumberXDigitSpecial)userControls[entry.Key]).ParameterDefault;
                         break;
                     default:
                         break;
                 }
             }
 
-            foreach (KeyValuePair<string, ParameterIntWithBool> entry in dm.IntWithBoolParams)
+            foreach (KeyValuePair<string, ParameterIntWithBool> entry in dataModel.IntWithBoolParams)
             {
-                switch (suc[entry.Key].GetType().Name)
+                switch (userControls[entry.Key].GetType().Name)
                 {
                     case "PushButton":
-                        dm.IntWithBoolParams[entry.Key].PValue = ((PushButton)suc[entry.Key]).ParameterDefault;
+                        dataModel.IntWithBoolParams[entry.Key].PValue = ((PushButton)userControls[entry.Key]).ParameterDefault;
                         break;
                     case "SelectNumberXDigitWithRadioButton":
-                        dm.IntWithBoolParams[entry.Key].PValue = ((SelectNumberXDigitWithRadioButton)suc[entry.Key]).ParameterDefault;
+                        dataModel.IntWithBoolParams[entry.Key].PValue = ((SelectNumberXDigitWithRadioButton)userControls[entry.Key]).ParameterDefault;
                         break;
                     default:
                         break;
                 }
             }
 
-            foreach (KeyValuePair<string, ParameterIPPort> entry in dm.IppParams)
+            foreach (KeyValuePair<string, ParameterIPPort> entry in dataModel.IppParams)
             {
-                switch (suc[entry.Key].GetType().Name)
+                switch (userControls[entry.Key].GetType().Name)
                 {
                     case "SelectIPAndPort":
-                        dm.IppParams[entry.Key].PValue = ((SelectIPAndPort)suc[entry.Key]).ParameterDefault;
+                        dataModel.IppParams[entry.Key].PValue = ((SelectIPAndPort)userControls[entry.Key]).ParameterDefault;
                         break;
                     default:
                         break;
                 }
             }
 
-            foreach (KeyValuePair<string, ParameterString> entry in dm.StrParams)
+            foreach (KeyValuePair<string, ParameterString> entry in dataModel.StrParams)
             {
-                switch (suc[entry.Key].GetType().Name)
+                switch (userControls[entry.Key].GetType().Name)
                 {
                     case "SelectDTMF":
-                        dm.StrParams[entry.Key].PValue = ((SelectDTMF)suc[entry.Key]).ParameterDefault;
+                        dataModel.StrParams[entry.Key].PValue = ((SelectDTMF)userControls[entry.Key]).ParameterDefault;
                         break;
                     case "SelectMessage":
-                        dm.StrParams[entry.Key].PValue = ((SelectMessage)suc[entry.Key]).ParameterDefault;
+                        dataModel.StrParams[entry.Key].PValue = ((SelectMessage)userControls[entry.Key]).ParameterDefault;
                         break;
                     case "SelectOvlsCode":
-                        dm.StrParams[entry.Key].PValue = ((SelectOvlsCode)suc[entry.Key]).ParameterDefault;
+                        dataModel.StrParams[entry.Key].PValue = ((SelectOvlsCode)userControls[entry.Key]).ParameterDefault;
                         break;
                     case "SelectUnitIdentifier":
-                        dm.StrParams[entry.Key].PValue = ((SelectUnitIdentifier)suc[entry.Key]).ParameterDefault;
+                        dataModel.StrParams[entry.Key].PValue = ((SelectUnitIdentifier)userControls[entry.Key]).ParameterDefault;
                         break;
                     case "TeleInput":
-                        dm.StrParams[entry.Key].PValue = ((TeleInput)suc[entry.Key]).ParameterDefault;
+                        dataModel.StrParams[entry.Key].PValue = ((TeleInput)userControls[entry.Key]).ParameterDefault;
                         break;
                     default:
                         break;
                 }
             }
-            foreach (KeyValuePair<string, ParameterIntHex> entry in dm.HexParams)
+            foreach (KeyValuePair<string, ParameterIntHex> entry in dataModel.HexParams)
             {
-                switch (suc[entry.Key].GetType().Name)
+                switch (userControls[entry.Key].GetType().Name)
                 {
                     case "SelectNumberXDigitHex":
-                        dm.HexParams[entry.Key].PValue = ((SelectNumberXDigitHex)suc[entry.Key]).ParameterDefault;
+                        dataModel.HexParams[entry.Key].PValue = ((SelectNumberXDigitHex)userControls[entry.Key]).ParameterDefault;
                         break;
                     default:
                         break;
                 }
             }
-            foreach (KeyValuePair<string, ParameterInt64Hex> entry in dm.Hex64Params)
+            foreach (KeyValuePair<string, ParameterInt64Hex> entry in dataModel.Hex64Params)
             {
-                switch (suc[entry.Key].GetType().Name)
+                switch (userControls[entry.Key].GetType().Name)
                 {
                     case "SelectCheckedListBoxHex":
-                        dm.Hex64Params[entry.Key].PValue = ((SelectCheckedListBoxHex)suc[entry.Key]).ParameterDefault;
+                        dataModel.Hex64Params[entry.Key].PValue = ((SelectCheckedListBoxHex)userControls[entry.Key]).ParameterDefault;
                         break;
                     case "SelectCheckedListBoxHexSpecial":
-                        dm.Hex64Params[entry.Key].PValue = ((SelectCheckedListBoxHexSpecial)suc[entry.Key]).ParameterDefault;
+                        dataModel.Hex64Params[entry.Key].PValue = ((SelectCheckedListBoxHexSpecial)userControls[entry.Key]).ParameterDefault;
                         break;
                     default:
                         break;
                 }
             }
             // Make sure all controls display defaults
-            foreach (KeyValuePair<string, UserControl> entry in suc)
+            foreach (KeyValuePair<string, UserControl> entry in userControls)
             {
                 ((IPersonLarmControlBase)entry.Value).Checked = false;
                 if ((UserControl)entry.Value is IVisibleCheckbox)
@@ -332,7 +332,7 @@ namespace BRADETO.Applications.PersonLarmKonf
         private void toolStripButtonDeselect_Click(object sender, EventArgs e)
         {
             // Make sure all controls display defaults
-            foreach (KeyValuePair<string, UserControl> entry in suc)
+            foreach (KeyValuePair<string, UserControl> entry in userControls)
             {
                 ((IPersonLarmControlBase)entry.Value).Checked = false;
                 if ((UserControl)entry.Value is IVisibleCheckbox)

@@ -1,6 +1,7 @@
 using BRADETO.Controls.PersonLarm;
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Management;
 using System.Globalization;
@@ -25,7 +26,13 @@ namespace BRADETO.Applications.PersonLarmKonf
 
             //Create bindingsources with datasource for all UserControls and its type
             bindingSources[s].DataSource = o;
-            uc.DataBindings.Add(getParamDataBinding(bindingSources[s]));
+            Binding b = getParamDataBinding(bindingSources[s]);
+            uc.DataBindings.Add(b);
+            // Mono's Binding carries neither the model's PropertyChanged into the control nor the
+            // control's ParamData back, so both are carried here; busy stops the echo.
+            bool busy = false;
+            ((INotifyPropertyChanged)o).PropertyChanged += delegate(object x, PropertyChangedEventArgs e) { if (!busy && e.PropertyName == "PValue") { busy = true; try { b.ReadValue(); } finally { busy = false; } } };
+            ((INotifyPropertyChanged)uc).PropertyChanged += delegate(object x, PropertyChangedEventArgs e) { if (!busy && e.PropertyName == "ParamData") { busy = true; try { b.WriteValue(); } finally { busy = false; } } };
         }
 
         private static Binding getParamDataBinding(BindingSource bs)
