@@ -6,7 +6,7 @@ namespace BRADETO.Controls.PersonLarm
 {
 	public class SelectComboBox : System.Windows.Forms.UserControl, System.ComponentModel.INotifyPropertyChanged, IPersonLarmControlGeneric<int>, IPersonLarmControlBase
 	{
-		private System.Windows.Forms.CheckBox checkBox1;
+		protected System.Windows.Forms.CheckBox checkBox1;
 		private System.Windows.Forms.ComboBox comboBox1;
 		private System.Windows.Forms.Label label1;
 
