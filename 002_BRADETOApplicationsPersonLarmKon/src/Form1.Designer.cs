@@ -526,7 +526,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             this.toolStripSeparator5});
             this.toolStrip1.Location = new System.Drawing.Point(0, 0);
             this.toolStrip1.Name = "toolStrip1";
-            this.toolStrip1.Size = new System.Drawing.Size(1272, 25);
+            this.toolStrip1.Size = new System.Drawing.Size(1240, 25);
             this.toolStrip1.Text = "toolStrip1";
             // 
             // newToolStripButton
@@ -588,6 +588,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             "Profile 2",
             "Profile 3"});
             this.toolStripComboBox1.Name = "toolStripComboBox1";
+            this.toolStripComboBox1.SelectedIndex = 0;
             this.toolStripComboBox1.Size = new System.Drawing.Size(100, 25);
             // 
             // toolStripButtonSwProf
@@ -644,7 +645,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             this.panelTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelTop.Location = new System.Drawing.Point(0, 25);
             this.panelTop.Name = "panelTop";
-            this.panelTop.Size = new System.Drawing.Size(1272, 104);
+            this.panelTop.Size = new System.Drawing.Size(1240, 104);
             // 
             // buttonSendCommands
             // 
@@ -684,21 +685,21 @@ namespace BRADETO.Applications.PersonLarmKonf
             // label4
             // 
             this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(560, 11);
+            this.label4.Location = new System.Drawing.Point(520, 11);
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(100, 17);
             this.label4.Text = "Queue in / out:";
             // 
             // textBoxInQueue
             // 
-            this.textBoxInQueue.Location = new System.Drawing.Point(662, 8);
+            this.textBoxInQueue.Location = new System.Drawing.Point(622, 8);
             this.textBoxInQueue.Name = "textBoxInQueue";
             this.textBoxInQueue.ReadOnly = true;
             this.textBoxInQueue.Size = new System.Drawing.Size(40, 20);
             // 
             // textBoxOutQueue
             // 
-            this.textBoxOutQueue.Location = new System.Drawing.Point(706, 8);
+            this.textBoxOutQueue.Location = new System.Drawing.Point(666, 8);
             this.textBoxOutQueue.Name = "textBoxOutQueue";
             this.textBoxOutQueue.ReadOnly = true;
             this.textBoxOutQueue.Size = new System.Drawing.Size(40, 20);
@@ -757,7 +758,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             this.groupBoxVersion.Controls.Add(this.textBoxIMSI);
             this.groupBoxVersion.Controls.Add(this.label3);
             this.groupBoxVersion.Controls.Add(this.textBoxIMEI);
-            this.groupBoxVersion.Location = new System.Drawing.Point(760, 0);
+            this.groupBoxVersion.Location = new System.Drawing.Point(736, 0);
             this.groupBoxVersion.Name = "groupBoxVersion";
             this.groupBoxVersion.Size = new System.Drawing.Size(500, 78);
             this.groupBoxVersion.TabStop = false;
@@ -812,19 +813,21 @@ namespace BRADETO.Applications.PersonLarmKonf
             // 
             this.groupBoxLogBuffer.Controls.Add(this.textBox1);
             this.groupBoxLogBuffer.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.groupBoxLogBuffer.Location = new System.Drawing.Point(0, 830);
+            this.groupBoxLogBuffer.Location = new System.Drawing.Point(0, 800);
             this.groupBoxLogBuffer.Name = "groupBoxLogBuffer";
-            this.groupBoxLogBuffer.Size = new System.Drawing.Size(1272, 150);
+            this.groupBoxLogBuffer.Size = new System.Drawing.Size(1240, 150);
             this.groupBoxLogBuffer.TabStop = false;
             this.groupBoxLogBuffer.Text = "Log";
             // 
             // textBox1
             // 
-            this.textBox1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.textBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.textBox1.Location = new System.Drawing.Point(6, 19);
             this.textBox1.Multiline = true;
             this.textBox1.Name = "textBox1";
             this.textBox1.ReadOnly = true;
             this.textBox1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.textBox1.Size = new System.Drawing.Size(1228, 125);
             this.textBox1.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
             // 
             // tabControlMain
@@ -844,6 +847,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             this.tabControlMain.Controls.Add(this.tabPageOvlsTextFeed);
             this.tabControlMain.Controls.Add(this.tabPageUnit);
             this.tabControlMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlMain.Multiline = true;
             this.tabControlMain.Name = "tabControlMain";
             this.tabControlMain.SelectedIndex = 0;
             // 
@@ -1683,7 +1687,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             this.controlT1V.MinimumValue = -55D;
             this.controlT1V.Name = "controlT1V";
             this.controlT1V.ParameterDefault = 0d;
-            this.controlT1V.ParameterDescription = "T1V: temperature limit (-55 to 125)";
+            this.controlT1V.ParameterDescription = "T1V: temperature limit";
             // 
             // controlT2V
             // 
@@ -1691,7 +1695,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             this.controlT2V.MinimumValue = -55D;
             this.controlT2V.Name = "controlT2V";
             this.controlT2V.ParameterDefault = 0d;
-            this.controlT2V.ParameterDescription = "T2V: temperature limit (-55 to 125)";
+            this.controlT2V.ParameterDescription = "T2V: temperature limit";
             // 
             // teleInputVoiceAccess1
             // 
@@ -1882,7 +1886,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             "Bit 2 (4)"});
             this.controlVPB.Name = "controlVPB";
             this.controlVPB.ParameterDefault = 0;
-            this.controlVPB.ParameterDescription = "VPB: 0=200 ms, 1=400, 2=600, 3=800, 4=1000, 5=1200, 6=1400, 7=off";
+            this.controlVPB.ParameterDescription = "VPB: 0-6 = 200-1400 ms, 7 = off";
             // 
             // controlVIR
             // 
@@ -1902,7 +1906,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             "Bit 2 (4)"});
             this.controlVTS.Name = "controlVTS";
             this.controlVTS.ParameterDefault = 0;
-            this.controlVTS.ParameterDescription = "VTS: 0=200 ms, 1=400, 2=600, 3=800, 4=1000, 5=1200, 6=1400, 7=off";
+            this.controlVTS.ParameterDescription = "VTS: 0-6 = 200-1400 ms, 7 = off";
             // 
             // controlNCT
             // 
@@ -2498,7 +2502,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             "6"});
             this.controlCTF.Name = "controlCTF";
             this.controlCTF.ParameterDefault = 0;
-            this.controlCTF.ParameterDescription = "CTF (5 or 6 uses the cell references)";
+            this.controlCTF.ParameterDescription = "CTF (5, 6: cell references)";
             this.controlCTF.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(this.controlCTF_PropertyChanged);
             // 
             // controlSPM
@@ -2829,7 +2833,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             this.controlPSD.MinimumValue = 0;
             this.controlPSD.Name = "controlPSD";
             this.controlPSD.ParameterDefault = 0;
-            this.controlPSD.ParameterDescription = "PSD: 0=1 min, 1=2 min, 2=15 min, 3=30 min, 4=60 min, 5=2 h, 6=4 h, 7=6 h, 8=12 h, 9=24 h";
+            this.controlPSD.ParameterDescription = "PSD: 1m 2m 15m 30m 60m 2h 4h 6h 12h 24h";
             // 
             // controlUWU
             // 
@@ -3047,7 +3051,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             "7 off"});
             this.controlELCa.Name = "controlELCa";
             this.controlELCa.ParameterDefault = 0;
-            this.controlELCa.ParameterDescription = "ELCa: 0=continuous, 1-6 = seconds, 7=off";
+            this.controlELCa.ParameterDescription = "ELCa: 0 continuous, 1-6 s, 7 off";
             this.controlELCa.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(this.selectComboBoxSpecial1_PropertyChanged);
             // 
             // controlELCf
@@ -3063,7 +3067,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             "7 off"});
             this.controlELCf.Name = "controlELCf";
             this.controlELCf.ParameterDefault = 0;
-            this.controlELCf.ParameterDescription = "ELCf: 0=continuous, 1-6 = seconds, 7=off";
+            this.controlELCf.ParameterDescription = "ELCf: 0 continuous, 1-6 s, 7 off";
             // 
             // controlELCe
             // 
@@ -3078,7 +3082,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             "7 off"});
             this.controlELCe.Name = "controlELCe";
             this.controlELCe.ParameterDefault = 0;
-            this.controlELCe.ParameterDescription = "ELCe: 0=continuous, 1-6 = seconds, 7=off";
+            this.controlELCe.ParameterDescription = "ELCe: 0 continuous, 1-6 s, 7 off";
             // 
             // controlELCd
             // 
@@ -3093,7 +3097,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             "7 off"});
             this.controlELCd.Name = "controlELCd";
             this.controlELCd.ParameterDefault = 0;
-            this.controlELCd.ParameterDescription = "ELCd: 0=continuous, 1-6 = seconds, 7=off";
+            this.controlELCd.ParameterDescription = "ELCd: 0 continuous, 1-6 s, 7 off";
             // 
             // controlELCg
             // 
@@ -3108,7 +3112,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             "7 off"});
             this.controlELCg.Name = "controlELCg";
             this.controlELCg.ParameterDefault = 0;
-            this.controlELCg.ParameterDescription = "ELCg: 0=continuous, 1-6 = seconds, 7=off";
+            this.controlELCg.ParameterDescription = "ELCg: 0 continuous, 1-6 s, 7 off";
             // 
             // controlELCb
             // 
@@ -3123,7 +3127,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             "7 off"});
             this.controlELCb.Name = "controlELCb";
             this.controlELCb.ParameterDefault = 0;
-            this.controlELCb.ParameterDescription = "ELCb: 0=continuous, 1-6 = seconds, 7=off";
+            this.controlELCb.ParameterDescription = "ELCb: 0 continuous, 1-6 s, 7 off";
             // 
             // controlELCc
             // 
@@ -3138,7 +3142,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             "7 off"});
             this.controlELCc.Name = "controlELCc";
             this.controlELCc.ParameterDefault = 0;
-            this.controlELCc.ParameterDescription = "ELCc: 0=continuous, 1-6 = seconds, 7=off";
+            this.controlELCc.ParameterDescription = "ELCc: 0 continuous, 1-6 s, 7 off";
             // 
             // controlELCl
             // 
@@ -3146,7 +3150,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             this.controlELCl.MinimumValue = 0;
             this.controlELCl.Name = "controlELCl";
             this.controlELCl.ParameterDefault = 0;
-            this.controlELCl.ParameterDescription = "ELCl: 0=continuous, 1-6 = seconds, 7=off";
+            this.controlELCl.ParameterDescription = "ELCl: 0 continuous, 1-6 s, 7 off";
             // 
             // controlELCh
             // 
@@ -3161,7 +3165,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             "7 off"});
             this.controlELCh.Name = "controlELCh";
             this.controlELCh.ParameterDefault = 0;
-            this.controlELCh.ParameterDescription = "ELCh: 0=continuous, 1-6 = seconds, 7=off";
+            this.controlELCh.ParameterDescription = "ELCh: 0 continuous, 1-6 s, 7 off";
             // 
             // controlSSS
             // 
@@ -4110,7 +4114,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             // Form1
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-            this.ClientSize = new System.Drawing.Size(1272, 980);
+            this.ClientSize = new System.Drawing.Size(1240, 950);
             this.Controls.Add(this.tabControlMain);
             this.Controls.Add(this.groupBoxLogBuffer);
             this.Controls.Add(this.panelTop);
