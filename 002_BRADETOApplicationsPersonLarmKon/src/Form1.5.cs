@@ -29,10 +29,11 @@ namespace BRADETO.Applications.PersonLarmKonf
             Binding b = getParamDataBinding(bindingSources[s]);
             uc.DataBindings.Add(b);
             // Mono's Binding carries neither the model's PropertyChanged into the control nor the
-            // control's ParamData back, so both are carried here; busy stops the echo.
+            // control's ParamData back (its WriteValue does nothing until the control is created,
+            // as on a tab page not yet shown), so both are carried here; busy stops the echo.
             bool busy = false;
             ((INotifyPropertyChanged)o).PropertyChanged += delegate(object x, PropertyChangedEventArgs e) { if (!busy && e.PropertyName == "PValue") { busy = true; try { b.ReadValue(); } finally { busy = false; } } };
-            ((INotifyPropertyChanged)uc).PropertyChanged += delegate(object x, PropertyChangedEventArgs e) { if (!busy && e.PropertyName == "ParamData") { busy = true; try { b.WriteValue(); } finally { busy = false; } } };
+            ((INotifyPropertyChanged)uc).PropertyChanged += delegate(object x, PropertyChangedEventArgs e) { if (!busy && e.PropertyName == "ParamData") { busy = true; try { TypeDescriptor.GetProperties(o)["PValue"].SetValue(o, TypeDescriptor.GetProperties(uc)["ParamData"].GetValue(uc)); } finally { busy = false; } } };
         }
 
         private static Binding getParamDataBinding(BindingSource bs)

@@ -594,6 +594,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             // toolStripButtonSwProf
             // 
             this.toolStripButtonSwProf.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.toolStripButtonSwProf.Enabled = false;
             this.toolStripButtonSwProf.Name = "toolStripButtonSwProf";
             this.toolStripButtonSwProf.Text = "Switch profile";
             this.toolStripButtonSwProf.Click += new System.EventHandler(this.toolStripButtonSwProf_Click);
@@ -606,6 +607,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             // button_setDefaults
             // 
             this.button_setDefaults.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.button_setDefaults.Enabled = false;
             this.button_setDefaults.Name = "button_setDefaults";
             this.button_setDefaults.Text = "Restore unit defaults";
             this.button_setDefaults.Click += new System.EventHandler(this.button_setDefaults_Click);
@@ -654,6 +656,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             this.buttonSendCommands.Size = new System.Drawing.Size(110, 27);
             this.buttonSendCommands.Text = "Send";
             this.buttonSendCommands.UseVisualStyleBackColor = true;
+            this.buttonSendCommands.Enabled = false;
             this.buttonSendCommands.Click += new System.EventHandler(this.buttonSendCommands_Click);
             // 
             // button_ReadConfig
@@ -663,6 +666,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             this.button_ReadConfig.Size = new System.Drawing.Size(140, 27);
             this.button_ReadConfig.Text = "Read configuration";
             this.button_ReadConfig.UseVisualStyleBackColor = true;
+            this.button_ReadConfig.Enabled = false;
             this.button_ReadConfig.Click += new System.EventHandler(this.button_ReadConfig_Click);
             // 
             // button1
@@ -718,6 +722,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             this.sendPassButton.Size = new System.Drawing.Size(140, 27);
             this.sendPassButton.Text = "Send password";
             this.sendPassButton.UseVisualStyleBackColor = true;
+            this.sendPassButton.Enabled = false;
             this.sendPassButton.Click += new System.EventHandler(this.sendPassButton_Click);
             // 
             // setPassTextBox
@@ -734,6 +739,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             this.setPassButton.Size = new System.Drawing.Size(120, 27);
             this.setPassButton.Text = "Set password";
             this.setPassButton.UseVisualStyleBackColor = true;
+            this.setPassButton.Enabled = false;
             this.setPassButton.Click += new System.EventHandler(this.setPassButton_Click);
             // 
             // statusLabel

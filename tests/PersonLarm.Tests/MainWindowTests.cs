@@ -19,7 +19,12 @@ namespace PersonLarm.Tests
     {
         const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;
 
-        internal static T Field<T>(object o, string name) { return (T)o.GetType().GetField(name, Any).GetValue(o); }
+        internal static T Field<T>(object o, string name)
+        {
+            Type t = o.GetType();
+            while (t.GetField(name, Any) == null) t = t.BaseType;
+            return (T)t.GetField(name, Any).GetValue(o);
+        }
         internal static object Data(Control c) { return c.GetType().GetProperty("ParamData").GetValue(c, null); }
         internal static void Type(Control c, string text) { c.Controls.OfType<TextBox>().First().Text = text; }
 
@@ -201,6 +206,7 @@ namespace PersonLarm.Tests
                 ip1.ParamData = new IPAddressWithPort(System.Net.IPAddress.Parse("10.0.0.1"), 80);
                 Assert.True(Field<SelectIPAndPort>(f, "selectIPandPort2").Enabled);
 
+                Field<SelectListBox>(f, "controlCTF").ParamData = 5;
                 var cell1 = Field<SelectCellReference>(f, "selectCellReference1");
                 cell1.Checked = true;
                 Assert.True(Field<SelectCellReference>(f, "selectCellReference2").Enabled);
@@ -243,12 +249,14 @@ namespace PersonLarm.Tests
                 var crm = Field<SelectListBox>(f, "controlCRM");
                 var trm = Field<SelectListBox>(f, "controlTRM");
                 var commands = Field<StringCollection>(f, "commandCollection");
+                var send = Field<Button>(f, "buttonSendCommands");
+                send.Enabled = true; // as a unit in external mode leaves it
                 foreach (bool separate in new[] { false, true })
                 {
                     sep.Checked = separate;
                     cbm.Checked = crm.Checked = trm.Checked = true;
                     commands.Clear();
-                    Field<Button>(f, "buttonSendCommands").PerformClick();
+                    send.PerformClick();
                     string c40 = commands.Cast<string>().Single(c => c.StartsWith("#C40*00"));
                     Assert.Equal(separate, c40.Contains("CRM0TRM0"));
                     Assert.Equal(!separate, c40.Contains("CBM0"));
@@ -264,8 +272,9 @@ namespace PersonLarm.Tests
                 var log = Field<TextBox>(f, "textBox1");
                 log.Clear();
                 for (int i = 0; i < 310; i++) log.AppendText("line " + i + "\r\n");
-                Assert.InRange(log.Lines.Length, 300, 301);
-                Assert.Equal("line 10", log.Lines[0]);
+                // The count takes in the empty line after the last line break.
+                Assert.Equal(300, log.Lines.Length);
+                Assert.Equal("line 11", log.Lines[0]);
             });
         }
     }
