@@ -6,15 +6,22 @@
  * and TIOCMBIC succeed on a pty (reporting no lines set, changing nothing) and passes every other
  * call through unchanged.
  *
+ * It also stands in for a port whose device is unplugged: when the far end of the pty goes away
+ * (socat ends), a read on it returns 0 (end of file) and Mono's SerialPort.ReadLine just returns
+ * an empty line, where the Windows port the program was written for throws an IOException. So a
+ * read that finds a hung-up pty fails with EIO instead, which Mono turns into an IOException.
+ *
  * Build: gcc -shared -fPIC -o libptymodemlines.so ptymodemlines.c -ldl
  */
 #define _GNU_SOURCE
 #include <dlfcn.h>
 #include <errno.h>
+#include <poll.h>
 #include <stdarg.h>
 #include <sys/ioctl.h>
 #include <sys/stat.h>
 #include <sys/sysmacros.h>
+#include <unistd.h>
 
 /* Unix98 pty slaves (/dev/pts/N) use majors 136 to 143; the master multiplexer /dev/ptmx is 5:2. */
 static int is_pty(int fd)
@@ -53,6 +60,31 @@ int ioctl(int fd, unsigned long request, ...)
 		if (request == TIOCMGET)
 			*(int *)arg = 0;
 		return 0;
+	}
+	return result;
+}
+
+ssize_t read(int fd, void *buf, size_t count)
+{
+	static ssize_t (*real_read)(int, void *, size_t);
+	struct pollfd p;
+	ssize_t result;
+
+	if (!real_read)
+		real_read = (ssize_t (*)(int, void *, size_t))dlsym(RTLD_NEXT, "read");
+
+	result = real_read(fd, buf, count);
+	if (result == 0 && count > 0 && is_pty(fd))
+	{
+		/* End of file on a terminal with the far end still there (Ctrl-D) stays as it is. */
+		p.fd = fd;
+		p.events = POLLIN;
+		p.revents = 0;
+		if (poll(&p, 1, 0) == 1 && (p.revents & POLLHUP))
+		{
+			errno = EIO;
+			return -1;
+		}
 	}
 	return result;
 }

@@ -28,8 +28,13 @@ namespace PersonLarm.Tests
         internal static object Data(Control c) { return c.GetType().GetProperty("ParamData").GetValue(c, null); }
         internal static void Type(Control c, string text) { c.Controls.OfType<TextBox>().First().Text = text; }
 
-        internal static void WithWindow(Action<Form1> body)
+        /// <summary>
+        /// Shows the window with the WMI stand-in reading repository, by default a new empty one, so
+        /// no unit plugged in elsewhere on the machine (e.g. by start.sh) reaches it.
+        /// </summary>
+        internal static void WithWindow(Action<Form1> body, string repository = null)
         {
+            Environment.SetEnvironmentVariable("PERSONLARM_WMI_REPOSITORY", repository ?? Path.Combine(Path.GetTempPath(), "personlarm-wmi-" + Guid.NewGuid().ToString("N") + ".txt"));
             var f = new Form1();
             try
             {
