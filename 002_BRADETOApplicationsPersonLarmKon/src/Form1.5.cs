@@ -295,7 +295,7 @@ namespace BRADETO.Applications.PersonLarmKonf
                                     (string.Compare(data, 0, "+CME ERROR", 0, 10, StringComparison.OrdinalIgnoreCase) == 0)
                                    )
                                 {
-                                    textBox1.AppendText(">Error with: \"" + commandCollection[0] + "\" (command or parameter(s) not supported by unit.)");
+                                    textBox1.AppendText(">Error with: \"" + commandCollection[0] + "\" (command or parameter(s) not supported by unit.)" + "\r\n");
                                     commandCollection.RemoveAt(0);
                                     SetTextOutData(commandCollection.Count.ToString(CultureInfo.InvariantCulture));
                                     commandSent = false;
