@@ -191,11 +191,12 @@ namespace BRADETO.Applications.PersonLarmKonf
         /// <summary>
         /// Disabling an input also unchecks it, so a control switched off by the chain above is not
         /// left checked.
+        /// A dialog that disables the whole window leaves it checked.
         /// </summary>
         private void teleInputAlarmNumber2_EnabledChanged(object sender, EventArgs e)
         {
             TeleInput ti = (TeleInput)sender;
-            if (!ti.Enabled)
+            if (!ti.Enabled && Enabled)
             {
                 ti.Checked = false;
             }
@@ -217,7 +218,7 @@ namespace BRADETO.Applications.PersonLarmKonf
         private void selectIPandPort2_EnabledChanged(object sender, EventArgs e)
         {
             SelectIPAndPort sti = (SelectIPAndPort)sender;
-            if (!sti.Enabled)
+            if (!sti.Enabled && Enabled)
             {
                 sti.Checked = false;
             }
@@ -281,7 +282,7 @@ namespace BRADETO.Applications.PersonLarmKonf
         private void selectCellReference2_EnabledChanged(object sender, EventArgs e)
         {
             SelectCellReference ti = (SelectCellReference)sender;
-            if (!ti.Enabled)
+            if (!ti.Enabled && Enabled)
             {
                 ti.Checked = false;
             }

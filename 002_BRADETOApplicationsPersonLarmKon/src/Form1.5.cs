@@ -608,7 +608,7 @@ namespace BRADETO.Applications.PersonLarmKonf
                     case 60:
                         // Command 60 fills the same SMSReceiver fields as command 2, but uses the
                         // second clear and parse variants.
-                        ParseCommand_ClearNumbers2("SMSReceiver",3,dm);
+                        ParseCommand_ClearNumbers2("SMSReceiver",6,dm);
                         ParseCommand_Group11(commandData, "SMSReceiver", dm, _suc);
                         break;
                     case 3:
@@ -636,9 +636,9 @@ namespace BRADETO.Applications.PersonLarmKonf
                     case 20:
                         // The three IP receiver fields are emptied first for the same reason.
                         // Command 26 fills TCPChannel without clearing it first.
-                        dm.IppParams["IPReceiver1"].SetValue("");
-                        dm.IppParams["IPReceiver2"].SetValue("");
-                        dm.IppParams["IPReceiver3"].SetValue("");
+                        dm.IppParams["IPReceiver1"].PValue = new IPAddressWithPort();
+                        dm.IppParams["IPReceiver2"].PValue = new IPAddressWithPort();
+                        dm.IppParams["IPReceiver3"].PValue = new IPAddressWithPort();
                         ParseCommand_Group6(commandData, "IPReceiver", dm, _suc);
                         break;
                     case 26:

@@ -534,10 +534,9 @@ namespace BRADETO.Applications.PersonLarmKonf
 
         private static void ParseCommand_Group9(string s, DataModel dm, IDictionary<string, UserControl> _suc)
         {
-            // The CPR/CPT alternative is anchored with $, so it is recognised only at the end of
-            // the string. The RM, IM and MS registers accept up to 16 hex digits.
+            // The RM, IM and MS registers accept up to 16 hex digits.
             Regex r = new Regex("((?<param>(([RIri][Mm][123])|([Mm][Ss][TtPp])))(?<data>([0-9A-Fa-f]{1,16})))" +
-                                                    "|((?<param>([Cc][Pp][RrTt]))(?<data>(\\d{1,3})))$");
+                                                    "|((?<param>([Cc][Pp][RrTt]))(?<data>(\\d{1,3})))");
             MatchCollection matches = r.Matches(s);
 
             string param = string.Empty;

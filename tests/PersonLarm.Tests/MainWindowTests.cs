@@ -127,6 +127,12 @@ namespace PersonLarm.Tests
                 call1.Checked = true;
                 amf.ParamData = 2;
                 amf.Checked = true;
+                var sms1 = Field<TeleInput>(f, "teleInputAlarmNumber1");
+                var sms2 = Field<TeleInput>(f, "teleInputAlarmNumber2");
+                sms1.Checked = true;
+                Type(sms1, "0701234567");
+                sms2.Checked = true;
+                Type(sms2, "0707654321");
                 AnswerFileDialog(Field<SaveFileDialog>(f, "saveFileDialog1"), path, () => Field<ToolStripButton>(f, "saveToolStripButton").PerformClick());
 
                 var expected = new StringCollection();
@@ -135,6 +141,8 @@ namespace PersonLarm.Tests
                 Assert.Equal(expected.Cast<string>(), lines);
                 Assert.Contains("#C1*00AIT123AMF6", lines);
                 Assert.Contains("#C9*00T08+4670123", lines);
+                Assert.Contains("#C2*00T100701234567T100707654321", lines);
+                Assert.True(sms2.Checked && sms2.Enabled);
 
                 Field<ToolStripButton>(f, "newToolStripButton").PerformClick();
                 Assert.Equal(0, ait.ParamData);
@@ -149,6 +157,24 @@ namespace PersonLarm.Tests
                 Assert.True(ait.Checked && call1.Checked && amf.Checked);
             });
             File.Delete(path);
+        }
+
+        [Fact]
+        public void ReReadsEmptyTheAbsentSlotsAndC84BringsCPRAndCPTBack()
+        {
+            WithWindow(f =>
+            {
+                var dm = Field<DataModel>(f, "dataModel");
+                var controls = Field<Dictionary<string, UserControl>>(f, "userControls");
+                MethodInfo parse = typeof(Form1).GetMethod("ParseCommand", Any, null, new[] { typeof(string), typeof(DataModel), typeof(Dictionary<string, UserControl>) }, null);
+                foreach (string line in new[] { "#C60*00T100701111111T100702222222T100703333333", "#C60*00T100709999999",
+                    "#C20*00I192.168.1.10:5000I10.0.0.2:6000", "#C20*00I192.168.1.99:5000", "#C84*00CPR1CPT020MST1234ABCDMSP00FF00FF" })
+                    parse.Invoke(null, new object[] { line, dm, controls });
+                Assert.Equal(new[] { "0709999999", "", "" }, new[] { dm.StrParams["SMSReceiver4"].PValue, dm.StrParams["SMSReceiver5"].PValue, dm.StrParams["SMSReceiver6"].PValue });
+                Assert.Equal(new[] { "192.168.1.99:5000", "" }, new[] { dm.IppParams["IPReceiver1"].ToString(), dm.IppParams["IPReceiver2"].ToString() });
+                Assert.Equal(new[] { 1, 20 }, new[] { dm.IntParams["CPR"].PValue, dm.IntParams["CPT"].PValue });
+                Assert.True(((IPersonLarmControlBase)controls["CPR"]).Checked && ((IPersonLarmControlBase)controls["CPT"]).Checked);
+            });
         }
 
         [Fact]
