@@ -9,10 +9,8 @@ namespace BRADETO.Controls.PersonLarm
     [System.ComponentModel.TypeConverter(typeof(GeoFenceCoordinateConverter))]
     public struct GeoFenceCoordinate
     {
-        [NonSerializedAttribute()]
         private double latitude;
 
-        [NonSerializedAttribute()]
         private double longitude;
 
         /// <summary>

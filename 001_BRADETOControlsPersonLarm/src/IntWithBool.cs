@@ -12,8 +12,8 @@ namespace BRADETO.Controls.PersonLarm
 	[System.ComponentModel.Description("Expand to set value and tf")]
 	public struct IntWithBool
 	{
-		[NonSerializedAttribute()] private int dataValue;
-		[NonSerializedAttribute()] private bool tfValue;
+		private int dataValue;
+		private bool tfValue;
 
 		public int DataValue
 		{

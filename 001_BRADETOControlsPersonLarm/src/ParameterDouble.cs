@@ -39,7 +39,7 @@ namespace BRADETO.Controls.PersonLarm
             double d = 0.0;
             // Unparsable text leaves PValue unchanged. No clamping to MinimumValue or MaximumValue
             // happens here.
-            if (double.TryParse(s, out d))
+            if (double.TryParse(s, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out d))
             {
                 PValue = d;
             }

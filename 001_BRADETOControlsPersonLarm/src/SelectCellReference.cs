@@ -38,8 +38,8 @@ namespace BRADETO.Controls.PersonLarm
 			set
 			{
 				this.defaultValue = value;
-				// Passes defaultValue itself, so later edits through GetTextBoxValues go into
-				// whatever object ParameterDefault received.
+				// CellInfo is a struct, so ParamData gets a copy and later edits through
+				// GetTextBoxValues leave the default as it was.
 				ParamData = this.defaultValue;
 			}
 		}

@@ -181,9 +181,9 @@ namespace BRADETO.Controls.PersonLarm
                 if (degree < -90) degree = -90;
                 // When the entered sign differs from the current one, the fraction is negated so
                 // it follows the new degree. Example: 59.5 with -10 entered gives -10.5; with 10
-                // entered, 10.5.
+                // entered, 10.5. Degree 0 has no sign of its own and keeps the current one.
                 if (degree >= 0 && latitude >= 0 ||
-                    degree < 0 && latitude < 0)
+                    degree <= 0 && latitude < 0)
                 {
                     latitude = latitude - Math.Truncate(latitude) + degree;
                 }
@@ -195,6 +195,7 @@ namespace BRADETO.Controls.PersonLarm
                 Limit(ref latitude, 90);
             }
             latitudeDegree.Text = Convert.ToInt32(Math.Truncate(latitude)).ToString("0", CultureInfo.InvariantCulture);
+            latitudeMinute.Text = (Math.Abs(latitude - Math.Truncate(latitude)) * 60.0).ToString("0.0000", CultureInfo.InvariantCulture);
             // Raised even when nothing parsed or changed.
             OnPropertyChanged("ParamData");
         }
@@ -212,7 +213,7 @@ namespace BRADETO.Controls.PersonLarm
                 if (degree > 180) degree = 180;
                 if (degree < -180) degree = -180;
                 if (degree >= 0 && longitude >= 0 ||
-                    degree < 0 && longitude < 0)
+                    degree <= 0 && longitude < 0)
                 {
                     longitude = longitude - Math.Truncate(longitude) + degree;
                 }
@@ -223,6 +224,7 @@ namespace BRADETO.Controls.PersonLarm
                 Limit(ref longitude, 180);
             }
             longitudeDegree.Text = Convert.ToInt32(Math.Truncate(longitude)).ToString("0", CultureInfo.InvariantCulture);
+            longitudeMinute.Text = (Math.Abs(longitude - Math.Truncate(longitude)) * 60.0).ToString("0.0000", CultureInfo.InvariantCulture);
             OnPropertyChanged("ParamData");
         }
 
@@ -238,6 +240,8 @@ namespace BRADETO.Controls.PersonLarm
                 CultureInfo.InvariantCulture,
                 out minute))
             {
+                // A typed sign is dropped; the current value's sign is applied below.
+                minute = Math.Abs(minute);
                 // Sixty or more would roll into the next degree, so the minute is held just below.
                 if (minute >= 60.0) minute = 59.9999;
                 // The minute takes the sign of the current value, and exactly 0 counts as
@@ -267,6 +271,7 @@ namespace BRADETO.Controls.PersonLarm
                 CultureInfo.InvariantCulture,
                 out minute))
             {
+                minute = Math.Abs(minute);
                 if (minute >= 60.0) minute = 59.9999;
                 if (longitude >= 0)
                 {

@@ -92,6 +92,8 @@ namespace BRADETO.Controls.PersonLarm
 			{
 				currentValue = value;
 				UpdateDisplayedValue();
+				// The text just shown was parsed and clamped by TextChanged; the value set stays.
+				currentValue = value;
 				OnPropertyChanged("ParamData");
 			}
 		}

@@ -96,6 +96,8 @@ namespace BRADETO.Controls.PersonLarm
                 // No clamping here. The range is applied only when text is parsed.
                 this.currentValue = value;
                 this.UpdateDisplayedValue();
+                // The text just shown was parsed and clamped by TextChanged; the value set stays.
+                this.currentValue = value;
                 OnPropertyChanged("ParamData");
             }
         }

@@ -50,11 +50,12 @@ namespace BRADETO.Controls.PersonLarm
         private void UpdateDisplayedValue()
         {
 			// TFValue true selects the hour button and false selects the minute button.
-			// minuteButton_CheckedChanged reads the result back into TFValue.
+			// minuteButton_CheckedChanged reads the result back into TFValue, so the button to
+			// select is checked first.
 			if (ParamData.TFValue)
 			{
-				minuteButton.Checked = false;
 				hourButton.Checked = true;
+				minuteButton.Checked = false;
 			}
 			else
 			{

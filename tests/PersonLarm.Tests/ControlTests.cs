@@ -60,6 +60,9 @@ namespace PersonLarm.Tests
             Typed(r, "parameterValue", () => r.ParamData.DataValue);
             Typed(p, "textBox1", () => p.ParamData.DataValue);
             Assert.True(r.ParamData.TFValue);
+            // A value set in code is kept as given, outside the range too.
+            x.ParamData = s.ParamData = 12;
+            Assert.Equal(new[] { 12, 12 }, new[] { x.ParamData, s.ParamData });
 
             // PushButton reads its digit as hex: "A" is 10 and is shown back as "A".
             var pb = Part<TextBox>(p, "textBox1");
@@ -134,11 +137,17 @@ namespace PersonLarm.Tests
             type("longitudeMinute", "75");     // held just below 60
             Assert.Equal("S,1030.0000,E,01759.9999", g.ParamData.ToString());
             type("latitudeDegree", "95");      // clamped to 90 with no fraction left
+            Assert.Equal("0.0000", Part<TextBox>(g, "latitudeMinute").Text);
             type("longitudeDegree", "x");      // unparsable: kept and shown again
             Assert.Equal("17", Part<TextBox>(g, "longitudeDegree").Text);
             type("longitudeDegree", "-20");
             type("longitudeMinute", "30,5");   // a comma is read as a decimal point
             Assert.Equal("N,9000.0000,W,02030.5000", g.ParamData.ToString());
+            g.ParamData = new GeoFenceCoordinate(-0.5, -0.25);
+            type("latitudeDegree", "0");       // degree 0 keeps the sign
+            type("longitudeDegree", "0");
+            type("latitudeMinute", "-15");     // a typed sign is dropped
+            Assert.Equal("S,0015.0000,W,00015.0000", g.ParamData.ToString());
         }
     }
 }

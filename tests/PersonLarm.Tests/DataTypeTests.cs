@@ -21,6 +21,8 @@ namespace PersonLarm.Tests
         [Fact]
         public void EveryTypeReadsBackWhatItWrites()
         {
+            // The unit's text is invariant, whatever the culture of the machine.
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
             RoundTrip(new ParameterInt(-42, -99, 999), new ParameterInt(0, 0, 0));
             RoundTrip(new ParameterDouble(-12.5, -55, 125), new ParameterDouble(0, 0, 0));
             RoundTrip(new ParameterBool { PValue = true }, new ParameterBool());
@@ -31,6 +33,7 @@ namespace PersonLarm.Tests
             RoundTrip(new ParameterGeoFence(new GeoFenceCoordinate(-33.25, 18.5)), new ParameterGeoFence());
             RoundTrip(new ParameterCellInfo { PValue = new CellInfo("240", "08", "1A2B", "00FF") }, new ParameterCellInfo());
             RoundTrip(new ParameterIPPort { PValue = new IPAddressWithPort(IPAddress.Parse("10.1.2.3"), 5000) }, new ParameterIPPort());
+            System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
         }
 
         [Fact]
@@ -109,6 +112,12 @@ namespace PersonLarm.Tests
             {
                 TypeConverter tc = TypeDescriptor.GetConverter(v);
                 Assert.Equal(v, tc.ConvertFrom(tc.ConvertToString(v)));
+                // Binary serialization, as of saved settings, keeps every field too.
+                var bf = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                var ms = new System.IO.MemoryStream();
+                bf.Serialize(ms, v);
+                ms.Position = 0;
+                Assert.Equal(v, bf.Deserialize(ms));
             }
             Assert.Throws<System.ArgumentException>(() => TypeDescriptor.GetConverter(typeof(GeoFenceCoordinate)).ConvertFrom("N,9930.0000,E,01000.0000"));
             Assert.Throws<System.ArgumentException>(() => TypeDescriptor.GetConverter(typeof(CellInfo)).ConvertFrom("1,2,3"));
