@@ -88,9 +88,9 @@ namespace BRADETO.Applications.PersonLarmKonf
         private void button_ReadConfig_Click(object sender, EventArgs e)
         {
             // The commands are queued here, not sent, and they run in the order they are added.
-            // The first two lack the trailing '?' that the next three carry.
-            commandCollection.Add("#C0*00");        // Parameters set for Wireless Device (0x00)
-            commandCollection.Add("#C14*00");  // Parameters set by GSM commands (0x0E)
+            // Each read carries the trailing '?' that asks the unit for the settings.
+            commandCollection.Add("#C0*00?");        // Parameters set for Wireless Device (0x00)
+            commandCollection.Add("#C14*00?");  // Parameters set by GSM commands (0x0E)
             commandCollection.Add("#C17*00?");  // Parameters set by DTMF commands (0x11)
             commandCollection.Add("#C43*00?");  // Parameters set by SMS commands (0x2B)
             commandCollection.Add("#C95*00?");  // Parameters set by CSD commands (0x5F)
@@ -166,8 +166,9 @@ namespace BRADETO.Applications.PersonLarmKonf
                         }
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show("Error: Could not write file to disk. Original error: " + ex.Message, "Fel!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
                 }
             }

@@ -177,8 +177,15 @@ namespace BRADETO.Applications.PersonLarmKonf
                                 textBox1.AppendText("\r\nmo == null, please report\r\n");
                             }
                         }
+                        name.Dispose();
                     }
                 }
+                // Each scan makes new searchers, so their WMI handles are released here.
+                if (moc != null)
+                    moc.Dispose();
+                searcher.Dispose();
+                range.Dispose();
+                secondary.Dispose();
             }
             catch (ManagementException e)
             {

@@ -299,6 +299,8 @@ namespace BRADETO.Applications.PersonLarmKonf {
 					tmpKey = "UserDefinedMessage" + i.ToString("00", CultureInfo.InvariantCulture);
 					if (dm.StrParams.ContainsKey(tmpKey))
 						s = ((BRADETO.Controls.PersonLarm.IPersonLarmControlBase)_suc[tmpKey]).Checked ? i.ToString("00", CultureInfo.InvariantCulture) + dm.StrParams[tmpKey].PValue.Length.ToString("00", CultureInfo.InvariantCulture) + dm.StrParams[tmpKey].PValue : "";
+					else
+						s = "";
 
 					if (s.Length > 0) {
 						// C17 message does not have enough room for the whole message 160 - 7 (ELC, AVL...statuses) - 1 (M) = max 152 (-2 since we need room for the control bits)
@@ -326,6 +328,8 @@ namespace BRADETO.Applications.PersonLarmKonf {
 					maskKey = "OvlsCode" + i.ToString("00", CultureInfo.InvariantCulture);
 					if (dm.StrParams.ContainsKey(maskKey))
 						s = ((BRADETO.Controls.PersonLarm.IPersonLarmControlBase)_suc[maskKey]).Checked ? i.ToString("00", CultureInfo.InvariantCulture) + dm.StrParams[maskKey].PValue : "";
+					else
+						s = "";
 
 					if (s.Length > 0) {
 						// C43 message does not have enough room for the whole message 160 - 7 (ELC, AVL...statuses) - 1 (M) = max 152 (-2 since we need room for the control bits)

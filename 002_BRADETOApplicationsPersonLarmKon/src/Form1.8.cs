@@ -53,9 +53,9 @@ namespace BRADETO.Applications.PersonLarmKonf
             result += dm.IntParams["PER"].ToString("PER", "000", ((IPersonLarmControlBase)_suc["PER"]).Checked);
             result += dm.IntParams["AIT"].ToString("AIT", "000", ((IPersonLarmControlBase)_suc["AIT"]).Checked);
             // When the flag is set, ADT is sent as "0" and the number is ignored. Otherwise the
-            // number is shifted up by one and 10 becomes "A", so 0 gives "1", 8 gives "9" and 10
-            // gives "A". Values above 10 come out as more than one digit.
-            result += ((IPersonLarmControlBase)_suc["ADT"]).Checked ? "ADT" + (!dm.IntWithBoolParams["ADT"].PValue.TFValue ? (dm.IntWithBoolParams["ADT"].PValue.DataValue == 10 ? "A" : (dm.IntWithBoolParams["ADT"].PValue.DataValue + 1).ToString("0", CultureInfo.InvariantCulture)) : "0") : "";
+            // number is shifted up by one as a hex digit and 10 becomes "A", so 0 gives "1", 8
+            // gives "9", and 9 and 10 give "A".
+            result += ((IPersonLarmControlBase)_suc["ADT"]).Checked ? "ADT" + (!dm.IntWithBoolParams["ADT"].PValue.TFValue ? (dm.IntWithBoolParams["ADT"].PValue.DataValue == 10 ? "A" : (dm.IntWithBoolParams["ADT"].PValue.DataValue + 1).ToString("X", CultureInfo.InvariantCulture)) : "0") : "";
             result += dm.IntParams["CTF"].ToString("CTF", "0", ((IPersonLarmControlBase)_suc["CTF"]).Checked);
             result += dm.IntParams["CTT"].ToString("CTT", "000", ((IPersonLarmControlBase)_suc["CTT"]).Checked);
             // The AMF selection index is mapped to non-consecutive codes: 0 gives AMF0, 1 gives

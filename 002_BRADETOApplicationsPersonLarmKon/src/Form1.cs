@@ -84,7 +84,7 @@ namespace BRADETO.Applications.PersonLarmKonf
         private void serialPort1_Disposed(object sender, EventArgs e)
         {           
             // Any thread touching serialPort1 between this line and the new assignment sees null,
-            // which the writer swallows as an exception rather than failing.
+            // which the writer and the reader swallow as an exception rather than failing.
             serialPort1 = null;
             // The port is rebuilt only while the timer runs, so disposal during shutdown does not
             // create a new port.
@@ -110,7 +110,8 @@ namespace BRADETO.Applications.PersonLarmKonf
                 }
                 finally
                 {
-                    this.textBox1.AppendText("> Serial port disposed, recreating!" + "\r\n");
+                    // A worker thread's Close lands here, so the log is written on the UI thread.
+                    this.BeginInvoke(new MethodInvoker(delegate { this.textBox1.AppendText("> Serial port disposed, recreating!" + "\r\n"); }));
                 }
             }
         }
@@ -178,6 +179,9 @@ namespace BRADETO.Applications.PersonLarmKonf
                         catch (System.ArgumentNullException)
                         {
                         }
+                        catch (System.NullReferenceException)
+                        {
+                        }
                         catch (System.TimeoutException)
                         {
                         }
@@ -222,6 +226,9 @@ namespace BRADETO.Applications.PersonLarmKonf
                     {
                     }
                     catch (System.InvalidOperationException)
+                    {
+                    }
+                    catch (System.NullReferenceException)
                     {
                     }
                     catch (System.IO.IOException)

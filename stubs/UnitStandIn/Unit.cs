@@ -157,10 +157,9 @@ namespace UnitStandIn
 			int n = int.Parse(m.Groups["n"].Value, CultureInfo.InvariantCulture);
 			string data = m.Groups["data"].Value;
 
-			// "?" asks for a setting. So does no data at all for C0 (version) and C14 (all
-			// settings); for any other number no data is a setting too (e.g. "#C2*00" clears the
-			// SMS numbers).
-			if (data == "?" || (data.Length == 0 && (n == 0 || n == 14)))
+			// "?" asks for a setting (C0 the version, C14 all settings); no data at all is a
+			// setting too (e.g. "#C2*00" clears the SMS numbers).
+			if (data == "?")
 			{
 				Read(n, answer);
 				return true;

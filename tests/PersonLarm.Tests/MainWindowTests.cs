@@ -127,6 +127,11 @@ namespace PersonLarm.Tests
                 call1.Checked = true;
                 amf.ParamData = 2;
                 amf.Checked = true;
+                var oft = Field<SelectNumberXDigitWithRadioButton>(f, "controlOFT");
+                var adt = Field<PushButton>(f, "controlADT");
+                oft.ParamData = new IntWithBool(5, true);
+                adt.ParamData = new IntWithBool(9, false);
+                oft.Checked = adt.Checked = true;
                 var sms1 = Field<TeleInput>(f, "teleInputAlarmNumber1");
                 var sms2 = Field<TeleInput>(f, "teleInputAlarmNumber2");
                 sms1.Checked = true;
@@ -139,7 +144,7 @@ namespace PersonLarm.Tests
                 typeof(Form1).GetMethod("GenerateSettings", Any).Invoke(null, new object[] { expected, Field<DataModel>(f, "dataModel"), Field<Dictionary<string, UserControl>>(f, "userControls") });
                 string[] lines = File.ReadAllLines(path);
                 Assert.Equal(expected.Cast<string>(), lines);
-                Assert.Contains("#C1*00AIT123AMF6", lines);
+                Assert.Contains("#C1*00OFT005OFU1AIT123ADTAAMF6", lines);
                 Assert.Contains("#C9*00T08+4670123", lines);
                 Assert.Contains("#C2*00T100701234567T100707654321", lines);
                 Assert.True(sms2.Checked && sms2.Enabled);
@@ -154,6 +159,7 @@ namespace PersonLarm.Tests
                 Assert.Equal(123, ait.ParamData);
                 Assert.Equal("+4670123", call1.ParamData);
                 Assert.Equal(2, amf.ParamData);
+                Assert.Equal(new IntWithBool(5, true), oft.ParamData);
                 Assert.True(ait.Checked && call1.Checked && amf.Checked);
             });
             File.Delete(path);

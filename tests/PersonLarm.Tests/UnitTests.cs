@@ -112,6 +112,7 @@ namespace PersonLarm.Tests
             WithUnit(f =>
             {
                 Click(f, "button_ReadConfig");
+                Heard("<< AT#SMS=\"#C14*00?\"");
                 Assert.Equal("BRADETOPL1 HW:1.0 GSW:1.0 PSW:1.0", Field<TextBox>(f, "textBoxInfo").Text);
                 Assert.Equal("490154203237518", Field<TextBox>(f, "textBoxIMEI").Text);
                 Assert.Equal("240011234567890", Field<TextBox>(f, "textBoxIMSI").Text);
