@@ -20,14 +20,14 @@ case "${1:-}" in
 	*) echo "usage: $0 [--no-unit]" >&2; exit 2 ;;
 esac
 
-program=002_BRADETOApplicationsPersonLarmKon/bin/Debug/net48/PersonLarmKonf.exe
+program=BRADETO.Applications.PersonLarmKonf/bin/Debug/net48/PersonLarmKonf.exe
 standin=stubs/UnitStandIn/bin/Debug/net48/UnitStandIn.exe
 preload="$PWD/build/libptymodemlines.so"
 export PERSONLARM_WMI_REPOSITORY="${PERSONLARM_WMI_REPOSITORY:-${TMPDIR:-/tmp}/personlarm-wmi.txt}"
 
 mkdir -p build
 gcc -Wall -O2 -shared -fPIC -o "$preload" stubs/PtyModemLines/ptymodemlines.c -ldl
-dotnet build -nologo -v q 002_BRADETOApplicationsPersonLarmKon/BRADETOApplicationsPersonLarmKon.csproj
+dotnet build -nologo -v q BRADETO.Applications.PersonLarmKonf/BRADETO.Applications.PersonLarmKonf.csproj
 if [ "$with_unit" = 1 ]; then
 	dotnet build -nologo -v q stubs/UnitStandIn/UnitStandIn.csproj
 fi
