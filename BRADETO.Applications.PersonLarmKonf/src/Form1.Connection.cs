@@ -534,7 +534,7 @@ namespace BRADETO.Applications.PersonLarmKonf
         /// <summary>
         /// Parses LARM result code to their respective data presentation in PC LARM
         /// </summary>
-        private static void ParseCommand(string s, DataModel dm, Dictionary<String,UserControl> _suc)
+        private static void ParseCommand(string s, DataModel dm, Dictionary<String,UserControl> userControls)
         {
             int commandNumber = 0;
             string unitIdentifier = "";
@@ -553,7 +553,7 @@ namespace BRADETO.Applications.PersonLarmKonf
                         if (char.ToUpperInvariant(type) != 'C')
                         {
                             dm.StrParams["UnitIdentifier1"].SetValue(unitIdentifier);
-                            ((IPersonLarmControlBase)_suc["UnitIdentifier1"]).Checked = true;
+                            ((IPersonLarmControlBase)userControls["UnitIdentifier1"]).Checked = true;
                         }
                         ParseCommand_Group3(commandData);
                         break;
@@ -574,71 +574,71 @@ namespace BRADETO.Applications.PersonLarmKonf
                     case 91:
                     case 94:
                     case 95:
-                        ParseCommand_Group1(commandData, dm, _suc);
+                        ParseCommand_Group1(commandData, dm, userControls);
                         break;
                     case 13:
-                        ParseCommand_Group2(commandData, dm, _suc);
+                        ParseCommand_Group2(commandData, dm, userControls);
                         break;
                     case 90:
                         // Each number list is cleared before parsing, so slots that are absent
                         // from the reply end up empty and do not keep old values. The count gives
                         // how many slots are cleared.
                         ParseCommand_ClearNumbers("TestLarmNumber",2,dm);
-                        ParseCommand_Group4(commandData, "TestLarmNumber", dm, _suc);
+                        ParseCommand_Group4(commandData, "TestLarmNumber", dm, userControls);
                         break;
                     case 97:
                         ParseCommand_ClearNumbers("SIMChangeNumber", 1, dm);
-                        ParseCommand_Group4(commandData, "SIMChangeNumber", dm, _suc);
+                        ParseCommand_Group4(commandData, "SIMChangeNumber", dm, userControls);
                         break;
                     case 98:
                         ParseCommand_ClearNumbers("LowBatteryNumber", 1, dm);
-                        ParseCommand_Group4(commandData, "LowBatteryNumber", dm, _suc);
+                        ParseCommand_Group4(commandData, "LowBatteryNumber", dm, userControls);
                         break;
                     case 99:
                         ParseCommand_ClearNumbers("MasterNumber", 1, dm);
-                        ParseCommand_Group4(commandData, "MasterNumber", dm, _suc);
+                        ParseCommand_Group4(commandData, "MasterNumber", dm, userControls);
                         break;
                     case 96:
-                        ParseCommand_CellReference(commandData, dm, _suc);
+                        ParseCommand_CellReference(commandData, dm, userControls);
                         break;
                     case 84:
                     case 88:
-                        ParseCommand_Group9(commandData, dm, _suc);
+                        ParseCommand_Group9(commandData, dm, userControls);
                         break;
                     case 83:
-                        ParseCommand_GroupC83(commandData, dm, _suc);
+                        ParseCommand_GroupC83(commandData, dm, userControls);
                         break;
                     case 2:
                         ParseCommand_ClearNumbers("SMSReceiver",3,dm);
-                        ParseCommand_Group4(commandData, "SMSReceiver", dm, _suc);
+                        ParseCommand_Group4(commandData, "SMSReceiver", dm, userControls);
                         break;
                     case 60:
                         // Command 60 fills the same SMSReceiver fields as command 2, but uses the
                         // second clear and parse variants.
                         ParseCommand_ClearNumbers2("SMSReceiver",6,dm);
-                        ParseCommand_Group11(commandData, "SMSReceiver", dm, _suc);
+                        ParseCommand_Group11(commandData, "SMSReceiver", dm, userControls);
                         break;
                     case 3:
                         ParseCommand_ClearNumbers("VoiceAccessNumber", 3, dm);
-                        ParseCommand_Group4(commandData, "VoiceAccessNumber", dm, _suc);
+                        ParseCommand_Group4(commandData, "VoiceAccessNumber", dm, userControls);
                         break;
                     case 4:
                         ParseCommand_ClearNumbers("CommandAccessNumber", 3, dm);
-                        ParseCommand_Group4(commandData, "CommandAccessNumber", dm, _suc);
+                        ParseCommand_Group4(commandData, "CommandAccessNumber", dm, userControls);
                         break;
                     case 9:
                         ParseCommand_ClearNumbers("AlarmCallNumber", 3, dm);
-                        ParseCommand_Group4(commandData, "AlarmCallNumber", dm, _suc);
+                        ParseCommand_Group4(commandData, "AlarmCallNumber", dm, userControls);
                         break;
                     case 41:
                         ParseCommand_ClearNumbers("CallButtonNumber", 1, dm);
-                        ParseCommand_Group4(commandData, "CallButtonNumber", dm, _suc);
+                        ParseCommand_Group4(commandData, "CallButtonNumber", dm, userControls);
                         break;
                     case 17: 
-                        ParseCommand_Group5 (commandData, dm, _suc);
+                        ParseCommand_Group5 (commandData, dm, userControls);
                         break;
                     case 43:
-                        ParseCommand_Group8 (commandData, dm, _suc);
+                        ParseCommand_Group8 (commandData, dm, userControls);
                         break;
                     case 20:
                         // The three IP receiver fields are emptied first for the same reason.
@@ -646,31 +646,31 @@ namespace BRADETO.Applications.PersonLarmKonf
                         dm.IppParams["IPReceiver1"].PValue = new IPAddressWithPort();
                         dm.IppParams["IPReceiver2"].PValue = new IPAddressWithPort();
                         dm.IppParams["IPReceiver3"].PValue = new IPAddressWithPort();
-                        ParseCommand_Group6(commandData, "IPReceiver", dm, _suc);
+                        ParseCommand_Group6(commandData, "IPReceiver", dm, userControls);
                         break;
                     case 26:
-                        ParseCommand_Group6(commandData, "TCPChannel", dm,_suc);
+                        ParseCommand_Group6(commandData, "TCPChannel", dm,userControls);
                         break;
                     case 21:
                         ParseCommand_ClearNumbers("APNServer", 1, dm);
-                        ParseCommand_Group7(commandData, "APNServer", dm, _suc);
+                        ParseCommand_Group7(commandData, "APNServer", dm, userControls);
                         break;
                     case 22:
                         ParseCommand_ClearNumbers("APNUser", 1, dm);
-                        ParseCommand_Group7(commandData, "APNUser", dm, _suc);
+                        ParseCommand_Group7(commandData, "APNUser", dm, userControls);
                         break;
                     case 23:
                         ParseCommand_ClearNumbers("APNPass", 1, dm);
-                        ParseCommand_Group7(commandData, "APNPass", dm, _suc);
+                        ParseCommand_Group7(commandData, "APNPass", dm, userControls);
                         break;
                     case 6:
-                        ParseCommand_UnitIdP6(commandData, unitIdentifier, dm, _suc);
+                        ParseCommand_UnitIdP6(commandData, unitIdentifier, dm, userControls);
                         break;
                     case 61:
-                        ParseCommand_Group10(commandData, dm, _suc);
+                        ParseCommand_Group10(commandData, dm, userControls);
                         break;
                     case 999:
-                        ParseCommand_GroupMASK(commandData, dm, _suc);
+                        ParseCommand_GroupMASK(commandData, dm, userControls);
                         break;
                     default:
                         break;
@@ -683,7 +683,7 @@ namespace BRADETO.Applications.PersonLarmKonf
         /// Sets the three 64-bit hex mask parameters RM1 to RM3 from a MASK reply and marks their
         /// controls as checked.
         /// </summary>
-        private static void ParseCommand_GroupMASK(string s, DataModel dm, Dictionary<String, UserControl> _suc)
+        private static void ParseCommand_GroupMASK(string s, DataModel dm, Dictionary<String, UserControl> userControls)
         {
             var maskPattern = new Regex(@"MASK[=](?<a>((\d|[A-Fa-f]){1,16}))[,](?<b>((\d|[A-Fa-f]){1,16}))[,](?<c>((\d|[A-Fa-f]){1,16}))");
             Match m = maskPattern.Match(s);
@@ -692,9 +692,9 @@ namespace BRADETO.Applications.PersonLarmKonf
                 dm.Hex64Params["RM1"].SetValue(m.Groups["a"].Value);
                 dm.Hex64Params["RM2"].SetValue(m.Groups["b"].Value);
                 dm.Hex64Params["RM3"].SetValue(m.Groups["c"].Value);
-                ((IPersonLarmControlBase)_suc["RM1"]).Checked = true;
-                ((IPersonLarmControlBase)_suc["RM2"]).Checked = true;
-                ((IPersonLarmControlBase)_suc["RM3"]).Checked = true;
+                ((IPersonLarmControlBase)userControls["RM1"]).Checked = true;
+                ((IPersonLarmControlBase)userControls["RM2"]).Checked = true;
+                ((IPersonLarmControlBase)userControls["RM3"]).Checked = true;
             }
         }
         #endregion

@@ -14,30 +14,30 @@ namespace BRADETO.Applications.PersonLarmKonf
         /// <summary>
         /// The fields are appended in this fixed order, so the resulting string depends on it;
         /// reordering them changes the command. Each key must exist both in the matching DataModel
-        /// dictionary and in _suc, or the lookup throws KeyNotFoundException. The Checked flag of
+        /// dictionary and in userControls, or the lookup throws KeyNotFoundException. The Checked flag of
         /// each key's control is passed to ToString along with the key and format.
         /// </summary>
-        static string BuildCommand40(DataModel dm, Dictionary<string, UserControl> _suc)
+        static string BuildCommand40(DataModel dm, Dictionary<string, UserControl> userControls)
         {
             string s = "";
             string x;
-            s += dm.IntParams[x = "CBM"].ToString(x, "0", ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.IntParams[x = "CBD"].ToString(x, "0", ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.BoolParams[x = "CMI"].ToString(x, null, ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.BoolParams[x = "CSP"].ToString(x, null, ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.IntParams[x = "PSD"].ToString(x, "0", ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.IntParams[x = "PSI"].ToString(x, "00", ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.IntParams[x = "PSA"].ToString(x, "0", ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.BoolParams[x = "PSZ"].ToString(x, null, ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.IntParams[x = "CRM"].ToString(x, "0", ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.IntParams[x = "TRM"].ToString(x, "0", ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.IntParams[x = "CAT"].ToString(x, "0", ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.IntParams[x = "MDE"].ToString(x, "0", ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.IntParams[x = "MDA"].ToString(x, "0", ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.IntParams[x = "MDD"].ToString(x, "00", ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.IntParams[x = "MDI"].ToString(x, "00", ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.BoolParams[x = "MAO"].ToString(x, null, ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.BoolParams[x = "PAO"].ToString(x, null, ((IPersonLarmControlBase)_suc[x]).Checked);
+            s += dm.IntParams[x = "CBM"].ToString(x, "0", ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.IntParams[x = "CBD"].ToString(x, "0", ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.BoolParams[x = "CMI"].ToString(x, null, ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.BoolParams[x = "CSP"].ToString(x, null, ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.IntParams[x = "PSD"].ToString(x, "0", ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.IntParams[x = "PSI"].ToString(x, "00", ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.IntParams[x = "PSA"].ToString(x, "0", ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.BoolParams[x = "PSZ"].ToString(x, null, ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.IntParams[x = "CRM"].ToString(x, "0", ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.IntParams[x = "TRM"].ToString(x, "0", ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.IntParams[x = "CAT"].ToString(x, "0", ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.IntParams[x = "MDE"].ToString(x, "0", ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.IntParams[x = "MDA"].ToString(x, "0", ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.IntParams[x = "MDD"].ToString(x, "00", ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.IntParams[x = "MDI"].ToString(x, "00", ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.BoolParams[x = "MAO"].ToString(x, null, ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.BoolParams[x = "PAO"].ToString(x, null, ((IPersonLarmControlBase)userControls[x]).Checked);
             return s;
         }
 
@@ -45,14 +45,14 @@ namespace BRADETO.Applications.PersonLarmKonf
         /// Same pattern as BuildCommand40. SMX uses the "000" format, so its number is zero-padded
         /// to at least three digits, for example 7 becomes "007".
         /// </summary>
-        static string BuildCommand42(DataModel dm, Dictionary<string, UserControl> _suc)
+        static string BuildCommand42(DataModel dm, Dictionary<string, UserControl> userControls)
         {
             string s = "";
             string x;
-            s += dm.IntParams[x = "SWR"].ToString(x, "0", ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.IntParams[x = "SMX"].ToString(x, "000", ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.IntParams[x = "AST"].ToString(x, "0", ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.BoolParams[x = "SAL"].ToString(x, null, ((IPersonLarmControlBase)_suc[x]).Checked);
+            s += dm.IntParams[x = "SWR"].ToString(x, "0", ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.IntParams[x = "SMX"].ToString(x, "000", ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.IntParams[x = "AST"].ToString(x, "0", ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.BoolParams[x = "SAL"].ToString(x, null, ((IPersonLarmControlBase)userControls[x]).Checked);
             return s;
         }
 
@@ -60,24 +60,24 @@ namespace BRADETO.Applications.PersonLarmKonf
         /// Same pattern again. The last four keys come from HexParams and use the "X" format, while
         /// the others are zero-padded integers with "0", "00" or "000".
         /// </summary>
-        static string BuildCommand91(DataModel dm, Dictionary<string, UserControl> _suc)
+        static string BuildCommand91(DataModel dm, Dictionary<string, UserControl> userControls)
         {
             string s = "";
             string x;
-            s += dm.IntParams[x = "MBS"].ToString(x, "0", ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.IntParams[x = "TLN"].ToString(x, "0", ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.IntParams[x = "WSE"].ToString(x, "0", ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.IntParams[x = "SSS"].ToString(x, "0", ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.IntParams[x = "SAT"].ToString(x, "000", ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.BoolParams[x = "LME"].ToString(x, null, ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.IntParams[x = "TLR"].ToString(x, "0", ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.IntParams[x = "TFD"].ToString(x, "000", ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.IntParams[x = "TFW"].ToString(x, "00", ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.IntParams[x = "TFA"].ToString(x, "0", ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.HexParams[x = "MDS"].ToString(x, "X", ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.HexParams[x = "MDC"].ToString(x, "X", ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.HexParams[x = "TRS"].ToString(x, "X", ((IPersonLarmControlBase)_suc[x]).Checked);
-            s += dm.HexParams[x = "TRC"].ToString(x, "X", ((IPersonLarmControlBase)_suc[x]).Checked);
+            s += dm.IntParams[x = "MBS"].ToString(x, "0", ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.IntParams[x = "TLN"].ToString(x, "0", ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.IntParams[x = "WSE"].ToString(x, "0", ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.IntParams[x = "SSS"].ToString(x, "0", ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.IntParams[x = "SAT"].ToString(x, "000", ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.BoolParams[x = "LME"].ToString(x, null, ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.IntParams[x = "TLR"].ToString(x, "0", ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.IntParams[x = "TFD"].ToString(x, "000", ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.IntParams[x = "TFW"].ToString(x, "00", ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.IntParams[x = "TFA"].ToString(x, "0", ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.HexParams[x = "MDS"].ToString(x, "X", ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.HexParams[x = "MDC"].ToString(x, "X", ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.HexParams[x = "TRS"].ToString(x, "X", ((IPersonLarmControlBase)userControls[x]).Checked);
+            s += dm.HexParams[x = "TRC"].ToString(x, "X", ((IPersonLarmControlBase)userControls[x]).Checked);
             return s;
         }
 

@@ -28,7 +28,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             GenerateSettings(commandCollection, dataModel, userControls);
         }
 
-        private static void ParseCommand_Group1(string s, DataModel dm, IDictionary<string, UserControl> _suc)
+        private static void ParseCommand_Group1(string s, DataModel dm, IDictionary<string, UserControl> userControls)
         {
             // Alternation order matters: the GPS form is tried before the signed decimal, and the
             // decimal before the plain integer, so "12.5" stays one value instead of stopping at
@@ -60,12 +60,12 @@ namespace BRADETO.Applications.PersonLarmKonf
 
                     case "OFT":
                         ((PersonLarmDataType<IntWithBool>)dm.IntWithBoolParams["OFT"]).SetValue("D" + data);
-                        ((IPersonLarmControlBase)_suc[param]).Checked = true;
+                        ((IPersonLarmControlBase)userControls[param]).Checked = true;
                         break;
                     case "OFU":
                         // OFU carries only the on/off part of OFT and ticks the OFT control.
                         dm.IntWithBoolParams["OFT"].SetTruthValue(data);
-                        ((IPersonLarmControlBase)_suc["OFT"]).Checked = true;
+                        ((IPersonLarmControlBase)userControls["OFT"]).Checked = true;
                         break;
 
                     // "ADT0"
@@ -94,7 +94,7 @@ namespace BRADETO.Applications.PersonLarmKonf
                             dm.IntWithBoolParams["ADT"].SetValue("HA");
                         }
 
-                        ((IPersonLarmControlBase)_suc[param]).Checked = true;
+                        ((IPersonLarmControlBase)userControls[param]).Checked = true;
                         break;
 
                     case "RMC":
@@ -108,7 +108,7 @@ namespace BRADETO.Applications.PersonLarmKonf
                         {
                             string key = param + (n + 1).ToString("0", CultureInfo.InvariantCulture);
                             dm.IntParams[key].SetValue(data.Substring(n, 1));
-                            ((IPersonLarmControlBase)_suc[key]).Checked = true;
+                            ((IPersonLarmControlBase)userControls[key]).Checked = true;
                         }
                         break;
 
@@ -124,7 +124,7 @@ namespace BRADETO.Applications.PersonLarmKonf
                             {
                                 string key = param + suffixes[n];
                                 dm.IntParams[key].SetValue(data.Substring(n, 1));
-                                ((IPersonLarmControlBase)_suc[key]).Checked = true;
+                                ((IPersonLarmControlBase)userControls[key]).Checked = true;
                             }
                         }
                         break;
@@ -137,7 +137,7 @@ namespace BRADETO.Applications.PersonLarmKonf
                         {
                             string key = param + (n + 1).ToString("0", CultureInfo.InvariantCulture);
                             dm.BoolParams[key].SetValue(data[n].ToString(CultureInfo.InvariantCulture));
-                            ((IPersonLarmControlBase)_suc[key]).Checked = true;
+                            ((IPersonLarmControlBase)userControls[key]).Checked = true;
                         }
                         break;
 
@@ -167,7 +167,7 @@ namespace BRADETO.Applications.PersonLarmKonf
                                 dm.IntParams["AMF"].SetValue("3");
                                 break;
                         }
-                        ((IPersonLarmControlBase)_suc[param]).Checked = true;
+                        ((IPersonLarmControlBase)userControls[param]).Checked = true;
                         break;
 
                     case "AN1":
@@ -198,7 +198,7 @@ namespace BRADETO.Applications.PersonLarmKonf
                         // Codes 5, 6, 8 and 9 leave the control unticked, so those settings are
                         // not sent back.
                         if (data != "5" && data != "6" && data != "8" && data != "9")
-                            ((IPersonLarmControlBase)_suc[param]).Checked = true;
+                            ((IPersonLarmControlBase)userControls[param]).Checked = true;
                         break;
 
 
@@ -209,39 +209,39 @@ namespace BRADETO.Applications.PersonLarmKonf
                         if (dm.BoolParams.ContainsKey(param))
                         {
                             dm.BoolParams[param].SetValue(data);
-                            ((IPersonLarmControlBase)_suc[param]).Checked = true;
+                            ((IPersonLarmControlBase)userControls[param]).Checked = true;
                         }
                         else if (dm.DblParams.ContainsKey(param))
                         {
                             dm.DblParams[param].SetValue(data);
-                            ((IPersonLarmControlBase)_suc[param]).Checked = true;
+                            ((IPersonLarmControlBase)userControls[param]).Checked = true;
                         }
                         else if (dm.IntParams.ContainsKey(param))
                         {
                             dm.IntParams[param].SetValue(data);
-                            ((IPersonLarmControlBase)_suc[param]).Checked = true;
+                            ((IPersonLarmControlBase)userControls[param]).Checked = true;
                         }
                         else if (dm.GeoParams.ContainsKey(param))
                         {
                             dm.GeoParams[param].SetValue(data);
-                            ((IPersonLarmControlBase)_suc[param]).Checked = true;
+                            ((IPersonLarmControlBase)userControls[param]).Checked = true;
                         }
                         else if (dm.TimeParams.ContainsKey(param))
                         {
                             dm.TimeParams[param].SetValue(data);
-                            ((IPersonLarmControlBase)_suc[param]).Checked = true;
+                            ((IPersonLarmControlBase)userControls[param]).Checked = true;
                         }
                         else if (dm.HexParams.ContainsKey(param))
                         {
                             dm.HexParams[param].SetValue(data);
-                            ((IPersonLarmControlBase)_suc[param]).Checked = true;
+                            ((IPersonLarmControlBase)userControls[param]).Checked = true;
                         }
                         break;
                 }
             }
         }
 
-        private static void ParseCommand_Group2(string s, DataModel dm, IDictionary<string, UserControl> _suc)
+        private static void ParseCommand_Group2(string s, DataModel dm, IDictionary<string, UserControl> userControls)
         {
             Regex r = new Regex("(?<param>(\\w{3}))" +
                                                 "(?<data>([A-Da-d0-9*#]{1,3}))");
@@ -257,7 +257,7 @@ namespace BRADETO.Applications.PersonLarmKonf
                 if (dm.StrParams.ContainsKey(kvp.Key))
                 {
                     dm.StrParams[kvp.Key].SetValue(kvp.Value);
-                    ((IPersonLarmControlBase)_suc[kvp.Key]).Checked = true;
+                    ((IPersonLarmControlBase)userControls[kvp.Key]).Checked = true;
                 }
             }
         }
@@ -322,7 +322,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             }
         }
 
-        private static void ParseCommand_Group4(string s, string t, DataModel dm, IDictionary<string, UserControl> _suc)
+        private static void ParseCommand_Group4(string s, string t, DataModel dm, IDictionary<string, UserControl> userControls)
         {
             // emergencyCallCenterNO
             Regex r = new Regex("([Tt]\\d{2}" +
@@ -339,18 +339,18 @@ namespace BRADETO.Applications.PersonLarmKonf
                     if (dm.StrParams.ContainsKey(str))
                     {
                         dm.StrParams[str].SetValue(matches[i].Groups["data"].Value);
-                        ((IPersonLarmControlBase)_suc[str]).Checked = true;
+                        ((IPersonLarmControlBase)userControls[str]).Checked = true;
                     }
                 }
             }
             else
             {
-                ((IPersonLarmControlBase)_suc[t + "1"]).Checked = true;
+                ((IPersonLarmControlBase)userControls[t + "1"]).Checked = true;
             }
         }
 
         // Support numbers
-        private static void ParseCommand_Group11(string s, string t, DataModel dm, IDictionary<string, UserControl> _suc)
+        private static void ParseCommand_Group11(string s, string t, DataModel dm, IDictionary<string, UserControl> userControls)
         {
             Regex r = new Regex("([Tt]\\d{2}" +
                                                 "(?<data>((([A-Da-d*#+])|(\\d)){1,19})))");
@@ -365,17 +365,17 @@ namespace BRADETO.Applications.PersonLarmKonf
                     if (dm.StrParams.ContainsKey(str))
                     {
                         dm.StrParams[str].SetValue(matches[i].Groups["data"].Value);
-                        ((IPersonLarmControlBase)_suc[str]).Checked = true;
+                        ((IPersonLarmControlBase)userControls[str]).Checked = true;
                     }
                 }
             }
             else
             {
-                ((IPersonLarmControlBase)_suc[t + "4"]).Checked = true;
+                ((IPersonLarmControlBase)userControls[t + "4"]).Checked = true;
             }
         }
 
-        private static void ParseCommand_Group5(string s, DataModel dm, IDictionary<string, UserControl> _suc)
+        private static void ParseCommand_Group5(string s, DataModel dm, IDictionary<string, UserControl> userControls)
         {
             // Layout is "M", a two-digit id, a two-digit length, then text. For example,
             // "M0105Hello" stores "Hello" under UserDefinedMessage01 and passes whatever follows
@@ -398,19 +398,19 @@ namespace BRADETO.Applications.PersonLarmKonf
                     if (dm.StrParams.ContainsKey(paramName))
                     {
                         dm.StrParams[paramName].SetValue(UserDefinedMessage);
-                        ((IPersonLarmControlBase)_suc[paramName]).Checked = true;
+                        ((IPersonLarmControlBase)userControls[paramName]).Checked = true;
                     }
 
                     // Each recursion step consumes at least the five header characters, so the
                     // recursion ends when the remainder is empty or no longer matches.
                     UserDefinedMessage = data.Substring(textLength);
                     if (UserDefinedMessage.Length > 0)
-                        ParseCommand_Group5(UserDefinedMessage, dm, _suc);
+                        ParseCommand_Group5(UserDefinedMessage, dm, userControls);
                 }
             }
         }
 
-        private static void ParseCommand_Group6(string s, string t, DataModel dm, IDictionary<string, UserControl> _suc)
+        private static void ParseCommand_Group6(string s, string t, DataModel dm, IDictionary<string, UserControl> userControls)
         {
             // The regex checks only digit counts, so octets above 255 or ports above 65535 pass
             // through to SetValue.
@@ -427,17 +427,17 @@ namespace BRADETO.Applications.PersonLarmKonf
                     if (dm.IppParams.ContainsKey(paramName))
                     {
                         dm.IppParams[paramName].SetValue(matches[i].Groups["data"].Value);
-                        ((IPersonLarmControlBase)_suc[paramName]).Checked = true;
+                        ((IPersonLarmControlBase)userControls[paramName]).Checked = true;
                     }
                 }
             }
             else
             {
-                ((IPersonLarmControlBase)_suc[t + "1"]).Checked = true;
+                ((IPersonLarmControlBase)userControls[t + "1"]).Checked = true;
             }
         }
 
-        private static void ParseCommand_Group7(string s, string t, DataModel dm, IDictionary<string, UserControl> _suc)
+        private static void ParseCommand_Group7(string s, string t, DataModel dm, IDictionary<string, UserControl> userControls)
         {
             // Anchored at both ends, so there is at most one match and only t1 can be filled.
             Regex r = new Regex("^(([SUPsup](?<data>([A-Za-z0-9.-]+)))$)");
@@ -451,17 +451,17 @@ namespace BRADETO.Applications.PersonLarmKonf
                     if (dm.StrParams.ContainsKey(str))
                     {
                         dm.StrParams[str].SetValue(matches[i].Groups["data"].Value);
-                        ((IPersonLarmControlBase)_suc[str]).Checked = true;
+                        ((IPersonLarmControlBase)userControls[str]).Checked = true;
                     }
                 }
             }
             else
             {
-                ((IPersonLarmControlBase)_suc[t + "1"]).Checked = true;
+                ((IPersonLarmControlBase)userControls[t + "1"]).Checked = true;
             }
         }
 
-        private static void ParseCommand_Group8(string s, DataModel dm, IDictionary<string, UserControl> _suc)
+        private static void ParseCommand_Group8(string s, DataModel dm, IDictionary<string, UserControl> userControls)
         {
             // "M0112" gives id "01" and code "12". The match always covers exactly five
             // characters, so Substring(5) below is always in range.
@@ -476,15 +476,15 @@ namespace BRADETO.Applications.PersonLarmKonf
                 if (dm.StrParams.ContainsKey(paramName))
                 {
                     dm.StrParams[paramName].SetValue(data.Substring(0, 2));
-                    ((IPersonLarmControlBase)_suc[paramName]).Checked = true;
+                    ((IPersonLarmControlBase)userControls[paramName]).Checked = true;
                 }
 
                 if (paramString2.Length > 0)
-                    ParseCommand_Group8(paramString2, dm, _suc);
+                    ParseCommand_Group8(paramString2, dm, userControls);
             }
         }
 
-        private static void ParseCommand_CellReference(string s, DataModel dm, IDictionary<string, UserControl> _suc)
+        private static void ParseCommand_CellReference(string s, DataModel dm, IDictionary<string, UserControl> userControls)
         {
             // PLU+REF and BRADETO+REF
             Regex r = new Regex("^([+]REF[:] (?<cellinfo>([A-Fa-f0-9,]+)))");
@@ -502,18 +502,18 @@ namespace BRADETO.Applications.PersonLarmKonf
                 if (i < m2.Count)
                 {
                     dm.CellParams[paramName = "CellReference" + i.ToString("0", CultureInfo.InvariantCulture)].SetValue(m2[i].Groups["cell"].Value);
-                    ((IPersonLarmControlBase)_suc[paramName]).Checked = true;
+                    ((IPersonLarmControlBase)userControls[paramName]).Checked = true;
                 }
                 else
                 {
                     dm.CellParams[paramName = "CellReference" + i.ToString("0", CultureInfo.InvariantCulture)].SetValue(String.Empty);
-                    ((IPersonLarmControlBase)_suc[paramName]).Checked = false;
+                    ((IPersonLarmControlBase)userControls[paramName]).Checked = false;
                 }
             }
         }
 
 
-        private static void ParseCommand_UnitIdP6(string s, string t, DataModel dm, IDictionary<string, UserControl> _suc)
+        private static void ParseCommand_UnitIdP6(string s, string t, DataModel dm, IDictionary<string, UserControl> userControls)
         {
             Regex r = new Regex("^([pP](?<data>([\\p{L}\\p{M}\\p{N}\\p{P}\\p{S}\\p{Z}]*)))");
             Match m = r.Match(s);
@@ -528,11 +528,11 @@ namespace BRADETO.Applications.PersonLarmKonf
                 {
                     dm.StrParams["UnitIdentifier1"].SetValue(t);
                 }
-                ((IPersonLarmControlBase)_suc["UnitIdentifier1"]).Checked = true;
+                ((IPersonLarmControlBase)userControls["UnitIdentifier1"]).Checked = true;
             }
         }
 
-        private static void ParseCommand_Group9(string s, DataModel dm, IDictionary<string, UserControl> _suc)
+        private static void ParseCommand_Group9(string s, DataModel dm, IDictionary<string, UserControl> userControls)
         {
             // The RM, IM and MS registers accept up to 16 hex digits.
             Regex r = new Regex("((?<param>(([RIri][Mm][123])|([Mm][Ss][TtPp])))(?<data>([0-9A-Fa-f]{1,16})))" +
@@ -551,19 +551,19 @@ namespace BRADETO.Applications.PersonLarmKonf
                 if (dm.Hex64Params.ContainsKey(param))
                 {
                     dm.Hex64Params[param].SetValue(data);
-                    ((IPersonLarmControlBase)_suc[param]).Checked = true;
+                    ((IPersonLarmControlBase)userControls[param]).Checked = true;
                 }
                 else if (dm.IntParams.ContainsKey(param))
                 {
                     dm.IntParams[param].SetValue(data);
-                    ((IPersonLarmControlBase)_suc[param]).Checked = true;
+                    ((IPersonLarmControlBase)userControls[param]).Checked = true;
                 }
             }
         }
 
 
         // Group10: EmC_
-        private static void ParseCommand_Group10(string s, DataModel dm, IDictionary<string, UserControl> _suc)
+        private static void ParseCommand_Group10(string s, DataModel dm, IDictionary<string, UserControl> userControls)
         {
             // RightToLeft yields the matches from the end of the string backwards, so when one EM
             // register appears twice the leftmost occurrence is written last and its value is the
@@ -582,13 +582,13 @@ namespace BRADETO.Applications.PersonLarmKonf
                 if (dm.Hex64Params.ContainsKey(param))
                 {
                     dm.Hex64Params[param].SetValue(data);
-                    ((IPersonLarmControlBase)_suc[param]).Checked = true;
+                    ((IPersonLarmControlBase)userControls[param]).Checked = true;
                 }
             }
         }
 
 
-        private static void ParseCommand_GroupC83(string s, DataModel dm, IDictionary<string, UserControl> _suc)
+        private static void ParseCommand_GroupC83(string s, DataModel dm, IDictionary<string, UserControl> userControls)
         {
             // Value ranges are enforced by the pattern: RFE 0 to 2, WFE and RCL 0 or 1, RVP
             // exactly three digits.
@@ -610,7 +610,7 @@ namespace BRADETO.Applications.PersonLarmKonf
                 if (dm.IntParams.ContainsKey(param))
                 {
                     dm.IntParams[param].SetValue(data);
-                    ((IPersonLarmControlBase)_suc[param]).Checked = true;
+                    ((IPersonLarmControlBase)userControls[param]).Checked = true;
                 }
             }
         }
