@@ -76,8 +76,8 @@ namespace BRADETO.Applications.PersonLarmKonf
                 // the COM port name comes from: a "modem" service is listed as a POTS modem
                 // (AttachedTo), and "usbser" is listed as a serial port (DeviceID).
                 var searcher = new ManagementObjectSearcher("select Service from Win32_PnPEntity where PNPDeviceID like '%VID_114F%'");
-                var range = new ManagementObjectSearcher("select DeviceID from Win32_SerialPort where PNPDeviceID like '%VID_114F%'");
-                var secondary = new ManagementObjectSearcher("select AttachedTo from Win32_POTSModem where PNPDeviceID like '%VID_114F%'");
+                var serialPortSearcher = new ManagementObjectSearcher("select DeviceID from Win32_SerialPort where PNPDeviceID like '%VID_114F%'");
+                var modemSearcher = new ManagementObjectSearcher("select AttachedTo from Win32_POTSModem where PNPDeviceID like '%VID_114F%'");
 
                 ManagementObjectCollection moc = null;
                 if (searcher != null)
@@ -86,7 +86,7 @@ namespace BRADETO.Applications.PersonLarmKonf
                 }
 
                 ManagementObjectSearcher mos = null;
-                string resultString = "";
+                string portProperty = "";
                 if (moc != null && moc.Count > 0)
                 {
                     foreach (ManagementObject mo in moc)
@@ -97,14 +97,14 @@ namespace BRADETO.Applications.PersonLarmKonf
 
                             if ((service != null) && (string.Compare(service, "modem", StringComparison.OrdinalIgnoreCase) == 0))
                             {
-                                mos = secondary;
-                                resultString = "AttachedTo";
+                                mos = modemSearcher;
+                                portProperty = "AttachedTo";
                                 break;
                             }
                             else if ((service != null) && (string.Compare(service, "usbser", StringComparison.OrdinalIgnoreCase) == 0))
                             {
-                                mos = range;
-                                resultString = "DeviceID";
+                                mos = serialPortSearcher;
+                                portProperty = "DeviceID";
                                 break;
                             }
                             else if (service == null)
@@ -121,16 +121,16 @@ namespace BRADETO.Applications.PersonLarmKonf
 
                 if (mos != null)
                 {
-                    var name = mos.Get();
-                    if (name != null)
+                    var ports = mos.Get();
+                    if (ports != null)
                     {
-                        foreach (ManagementObject mo in name)
+                        foreach (ManagementObject mo in ports)
                         {
                             if (mo != null)
                             {
-                                if (mo[resultString] != null)
+                                if (mo[portProperty] != null)
                                 {
-                                    tmpId = mo[resultString].ToString();
+                                    tmpId = mo[portProperty].ToString();
                                 }
                                 else
                                 {
@@ -177,15 +177,15 @@ namespace BRADETO.Applications.PersonLarmKonf
                                 textBox1.AppendText("\r\nmo == null, please report\r\n");
                             }
                         }
-                        name.Dispose();
+                        ports.Dispose();
                     }
                 }
                 // Each scan makes new searchers, so their WMI handles are released here.
                 if (moc != null)
                     moc.Dispose();
                 searcher.Dispose();
-                range.Dispose();
-                secondary.Dispose();
+                serialPortSearcher.Dispose();
+                modemSearcher.Dispose();
             }
             catch (ManagementException e)
             {
