@@ -560,7 +560,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             this.toolStripButtonSetTime.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.toolStripButtonSetTime.Name = "toolStripButtonSetTime";
             this.toolStripButtonSetTime.Text = "Set time";
-            this.toolStripButtonSetTime.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.toolStripButtonSetTime.Click += new System.EventHandler(this.toolStripButtonSetTime_Click);
             // 
             // toolStripSeparator1
             // 
@@ -3058,7 +3058,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             this.controlELCa.Name = "controlELCa";
             this.controlELCa.ParameterDefault = 0;
             this.controlELCa.ParameterDescription = "ELCa: 0 continuous, 1-6 s, 7 off";
-            this.controlELCa.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(this.selectComboBoxSpecial1_PropertyChanged);
+            this.controlELCa.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(this.controlELCa_PropertyChanged);
             // 
             // controlELCf
             // 

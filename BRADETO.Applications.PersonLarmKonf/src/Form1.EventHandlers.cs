@@ -296,7 +296,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             groupBoxGSMCellReference.Enabled = val == "5" || val == "6";
         }
 
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void toolStripButtonSetTime_Click(object sender, EventArgs e)
         {
             DateTime timeNow = DateTime.Now; 
             // This builds a clock-setting command in the form yy/MM/dd,HH:mm:ss using local time.

@@ -297,7 +297,7 @@ namespace BRADETO.Applications.PersonLarmKonf
         #endregion
 
         #region ELC
-        private void selectComboBoxSpecial1_PropertyChanged(Object sender,
+        private void controlELCa_PropertyChanged(Object sender,
      PropertyChangedEventArgs e)
         {
             // Checking the ELC combo box applies the same checked state to every ELC sub-control,

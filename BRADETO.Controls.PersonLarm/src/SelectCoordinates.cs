@@ -85,7 +85,7 @@ namespace BRADETO.Controls.PersonLarm
         /// <summary>
         /// New checked value
         /// </summary>
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void includeCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             OnPropertyChanged("Checked");
         }
@@ -382,7 +382,7 @@ namespace BRADETO.Controls.PersonLarm
             resources.ApplyResources(this.includeCheckBox, "includeCheckBox");
             this.includeCheckBox.Name = "includeCheckBox";
             this.includeCheckBox.UseVisualStyleBackColor = true;
-            this.includeCheckBox.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.includeCheckBox.CheckedChanged += new System.EventHandler(this.includeCheckBox_CheckedChanged);
             resources.ApplyResources(this.parameterDescriptionLabel, "parameterDescriptionLabel");
             this.parameterDescriptionLabel.Name = "parameterDescriptionLabel";
             resources.ApplyResources(this.latitudeDegree, "latitudeDegree");
