@@ -240,16 +240,16 @@ namespace BRADETO.Applications.PersonLarmKonf
         private void controlRMC1_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             bool val = ((SelectListBox)sender).Checked;
-            (controlRMC1).Checked = val;
-            (controlRMC2).Checked = val;
-            (controlRMC3).Checked = val;
+            controlRMC1.Checked = val;
+            controlRMC2.Checked = val;
+            controlRMC3.Checked = val;
         }
         private void controlRAK1_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             bool val = ((SelectCheckedListBox)sender).Checked;
-            (controlRAK1).Checked = val;
-            (controlRAK2).Checked = val;
-            (controlRAK3).Checked = val;
+            controlRAK1.Checked = val;
+            controlRAK2.Checked = val;
+            controlRAK3.Checked = val;
         }
 
         private void teleInputAlarmCall1_PropertyChanged(object sender, PropertyChangedEventArgs e)

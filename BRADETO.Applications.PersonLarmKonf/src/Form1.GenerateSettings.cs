@@ -54,15 +54,15 @@ namespace BRADETO.Applications.PersonLarmKonf {
 
 			// C21 (APN server)
 			if (((BRADETO.Controls.PersonLarm.IPersonLarmControlBase)userControls["APNServer1"]).Checked) // APN Server enabled?
-				sc.Add("#C21*00" + "S" + ((BRADETO.Controls.PersonLarm.PersonLarmDataType<string>)dm.StrParams["APNServer1"]).PValue);
+				sc.Add("#C21*00" + "S" + dm.StrParams["APNServer1"].PValue);
 
 			// C22 (APN user)
 			if (((BRADETO.Controls.PersonLarm.IPersonLarmControlBase)userControls["APNUser1"]).Checked) // APN User enabled?
-				sc.Add("#C22*00" + "U" + ((BRADETO.Controls.PersonLarm.PersonLarmDataType<string>)dm.StrParams["APNUser1"]).PValue);
+				sc.Add("#C22*00" + "U" + dm.StrParams["APNUser1"].PValue);
 
 			// C23 (APN password)
 			if (((BRADETO.Controls.PersonLarm.IPersonLarmControlBase)userControls["APNPass1"]).Checked) // APN Password enabled?
-				sc.Add("#C23*00" + "P" + ((BRADETO.Controls.PersonLarm.PersonLarmDataType<string>)dm.StrParams["APNPass1"]).PValue);
+				sc.Add("#C23*00" + "P" + dm.StrParams["APNPass1"].PValue);
 
 			// C24 (TCP/IP alarm receiver config)
 			s = BuildCommand24(dm, userControls);

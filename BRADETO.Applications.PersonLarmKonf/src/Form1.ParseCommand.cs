@@ -59,7 +59,7 @@ namespace BRADETO.Applications.PersonLarmKonf
                         break;
 
                     case "OFT":
-                        ((PersonLarmDataType<IntWithBool>)dm.IntWithBoolParams["OFT"]).SetValue("D" + data);
+                        dm.IntWithBoolParams["OFT"].SetValue("D" + data);
                         ((IPersonLarmControlBase)userControls[param]).Checked = true;
                         break;
                     case "OFU":

@@ -85,7 +85,7 @@ namespace BRADETO.Applications.PersonLarmKonf
                 // Bool parameters take a default only when their control is an
                 // EnableDisableRadioButton. Any other control type leaves the model value as it
                 // is.
-                if ((UserControl)userControls[entry.Key] is EnableDisableRadioButton)
+                if (userControls[entry.Key] is EnableDisableRadioButton)
                 {
                     // Only the PValue property of the existing entry is assigned and no entry is
                     // added or removed, so the dictionary being iterated is not modified.
@@ -253,7 +253,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             foreach (KeyValuePair<string, UserControl> entry in userControls)
             {
                 ((IPersonLarmControlBase)entry.Value).Checked = false;
-                if ((UserControl)entry.Value is IVisibleCheckbox)
+                if (entry.Value is IVisibleCheckbox)
                 {
                     ((IVisibleCheckbox)entry.Value).VisibleCheckbox = true;
                     // VisibleCheckbox is first set true for every control and then turned off for
@@ -335,7 +335,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             foreach (KeyValuePair<string, UserControl> entry in userControls)
             {
                 ((IPersonLarmControlBase)entry.Value).Checked = false;
-                if ((UserControl)entry.Value is IVisibleCheckbox)
+                if (entry.Value is IVisibleCheckbox)
                 {
                     ((IVisibleCheckbox)entry.Value).VisibleCheckbox = true;
                     if (this.invisibleCheckbox.Contains(entry.Key))
@@ -398,7 +398,7 @@ namespace BRADETO.Applications.PersonLarmKonf
         {
             this.cbUpdate1 = true;
             if(this.cbUpdate2 == false)
-                this.CBReceiver2.Checked = CBReceiver.Checked ? true : false;
+                this.CBReceiver2.Checked = CBReceiver.Checked;
             this.cbUpdate1 = false;
         }
         /// <summary>
@@ -409,7 +409,7 @@ namespace BRADETO.Applications.PersonLarmKonf
         {
             this.cbUpdate2 = true;
             if (this.cbUpdate1 == false)
-                this.CBReceiver.Checked = CBReceiver2.Checked ? true : false;
+                this.CBReceiver.Checked = CBReceiver2.Checked;
             this.cbUpdate2 = false;
         }
 

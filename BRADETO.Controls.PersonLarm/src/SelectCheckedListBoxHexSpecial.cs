@@ -97,7 +97,7 @@ namespace BRADETO.Controls.PersonLarm
 			if(n > 0)
 				for(int i = 0; i < n; ++i)
 				{
-					this.checkedListBox1.SetItemChecked(i, ((1L<<i) & value) == 0 ? false : true);
+					this.checkedListBox1.SetItemChecked(i, ((1L<<i) & value) != 0);
 				}
 			insideSetChecked = false;
 		}
