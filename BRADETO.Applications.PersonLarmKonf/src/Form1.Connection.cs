@@ -40,13 +40,11 @@ namespace BRADETO.Applications.PersonLarmKonf
         {
             // Binds the control's ParamData to the source's PValue with formatting on, writing
             // back on every property change so edits reach the data model at once.
-            Binding b = new Binding("ParamData",
-                                    bs,
-                                    "PValue",
-                                    true,
-                                    DataSourceUpdateMode.OnPropertyChanged);
-
-            return b;
+            return new Binding("ParamData",
+                               bs,
+                               "PValue",
+                               true,
+                               DataSourceUpdateMode.OnPropertyChanged);
         }
 
         private void textBox1_TextChanged(object sender, EventArgs e)

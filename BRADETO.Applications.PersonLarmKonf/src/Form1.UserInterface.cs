@@ -277,8 +277,7 @@ namespace BRADETO.Applications.PersonLarmKonf
         {
             // The text box content is appended to the command exactly as typed, with nothing
             // trimmed or checked. An empty box queues "AT#SETPASS=" with no value.
-            String command = "AT#SETPASS=" + setPassTextBox.Text;
-            this.commandCollection.Add(command);
+            this.commandCollection.Add("AT#SETPASS=" + setPassTextBox.Text);
             // The out-data display shows how many commands are queued, not the command text. The
             // count is formatted with the invariant culture.
             this.SetTextOutData(this.commandCollection.Count.ToString(CultureInfo.InvariantCulture));
@@ -288,8 +287,7 @@ namespace BRADETO.Applications.PersonLarmKonf
         {
             // Same as setPassButton_Click, but sends the password to the unit with AT#PASS instead
             // of setting a new one.
-            String command = "AT#PASS=" + sendPassTextBox.Text;
-            this.commandCollection.Add(command);
+            this.commandCollection.Add("AT#PASS=" + sendPassTextBox.Text);
             this.SetTextOutData(this.commandCollection.Count.ToString(CultureInfo.InvariantCulture));
         }
 
@@ -321,8 +319,7 @@ namespace BRADETO.Applications.PersonLarmKonf
         {
             // The profile number is the combo box's zero-based SelectedIndex appended to the fixed
             // prefix. For example, index 2 gives "#C95*00CFG2".
-            String command = "#C95*00CFG" + toolStripComboBox1.SelectedIndex.ToString("0");
-            this.commandCollection.Add(command);
+            this.commandCollection.Add("#C95*00CFG" + toolStripComboBox1.SelectedIndex.ToString("0"));
 
         }
         /// <summary>
@@ -356,8 +353,7 @@ namespace BRADETO.Applications.PersonLarmKonf
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
-            String command = "AT+WIMEI?";
-            this.commandCollection.Add(command);
+            this.commandCollection.Add("AT+WIMEI?");
         }
 
         #endregion Button

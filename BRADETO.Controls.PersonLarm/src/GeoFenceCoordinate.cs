@@ -34,10 +34,9 @@ namespace BRADETO.Controls.PersonLarm
             }
             set
             {
-                double newVal = value;
-                if (System.Math.Abs(newVal) > 90.0)
+                if (System.Math.Abs(value) > 90.0)
                     throw new ArgumentOutOfRangeException("value");
-                this.latitude = newVal;
+                this.latitude = value;
             }
         }
 
@@ -48,10 +47,9 @@ namespace BRADETO.Controls.PersonLarm
             }
             set
             {
-                double newVal = value;
-                if (System.Math.Abs(newVal) > 180.0)
+                if (System.Math.Abs(value) > 180.0)
                     throw new ArgumentOutOfRangeException("value");
-                this.longitude = newVal;
+                this.longitude = value;
             }
         }
 

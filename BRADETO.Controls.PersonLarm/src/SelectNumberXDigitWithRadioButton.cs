@@ -197,7 +197,7 @@ namespace BRADETO.Controls.PersonLarm
         {
             PropertyChangedEventHandler handler = this.PropertyChanged;
             if (handler != null)
-                this.PropertyChanged(this, new PropertyChangedEventArgs(info));
+                handler(this, new PropertyChangedEventArgs(info));
         }
 
         #endregion

@@ -203,7 +203,7 @@ namespace BRADETO.Controls.PersonLarm
             PropertyChangedEventHandler handler = PropertyChanged;
             if (handler != null)
             {
-                PropertyChanged(this, new PropertyChangedEventArgs(info));
+                handler(this, new PropertyChangedEventArgs(info));
             }
         }
 

@@ -67,7 +67,7 @@ namespace BRADETO.Controls.PersonLarm
         void OnPropertyChanged(string info) {
             PropertyChangedEventHandler h = this.PropertyChanged;
             if (h != null) {
-                this.PropertyChanged(this, new PropertyChangedEventArgs(info));
+                h(this, new PropertyChangedEventArgs(info));
             }
         }
 
