@@ -553,7 +553,7 @@ namespace BRADETO.Applications.PersonLarmKonf
                             dm.StrParams["UnitIdentifier1"].SetValue(unitIdentifier);
                             ((IPersonLarmControlBase)userControls["UnitIdentifier1"]).Checked = true;
                         }
-                        ParseCommand_Group3(commandData);
+                        ParseCommand_Version(commandData);
                         break;
                     case 1:
                     case 10:
@@ -572,71 +572,71 @@ namespace BRADETO.Applications.PersonLarmKonf
                     case 91:
                     case 94:
                     case 95:
-                        ParseCommand_Group1(commandData, dm, userControls);
+                        ParseCommand_Parameters(commandData, dm, userControls);
                         break;
                     case 13:
-                        ParseCommand_Group2(commandData, dm, userControls);
+                        ParseCommand_AckSequence(commandData, dm, userControls);
                         break;
                     case 90:
                         // Each number list is cleared before parsing, so slots that are absent
                         // from the reply end up empty and do not keep old values. The count gives
                         // how many slots are cleared.
                         ParseCommand_ClearNumbers("TestLarmNumber",2,dm);
-                        ParseCommand_Group4(commandData, "TestLarmNumber", dm, userControls);
+                        ParseCommand_Numbers(commandData, "TestLarmNumber", dm, userControls);
                         break;
                     case 97:
                         ParseCommand_ClearNumbers("SIMChangeNumber", 1, dm);
-                        ParseCommand_Group4(commandData, "SIMChangeNumber", dm, userControls);
+                        ParseCommand_Numbers(commandData, "SIMChangeNumber", dm, userControls);
                         break;
                     case 98:
                         ParseCommand_ClearNumbers("LowBatteryNumber", 1, dm);
-                        ParseCommand_Group4(commandData, "LowBatteryNumber", dm, userControls);
+                        ParseCommand_Numbers(commandData, "LowBatteryNumber", dm, userControls);
                         break;
                     case 99:
                         ParseCommand_ClearNumbers("MasterNumber", 1, dm);
-                        ParseCommand_Group4(commandData, "MasterNumber", dm, userControls);
+                        ParseCommand_Numbers(commandData, "MasterNumber", dm, userControls);
                         break;
                     case 96:
                         ParseCommand_CellReference(commandData, dm, userControls);
                         break;
                     case 84:
                     case 88:
-                        ParseCommand_Group9(commandData, dm, userControls);
+                        ParseCommand_Radio(commandData, dm, userControls);
                         break;
                     case 83:
                         ParseCommand_GroupC83(commandData, dm, userControls);
                         break;
                     case 2:
                         ParseCommand_ClearNumbers("SMSReceiver",3,dm);
-                        ParseCommand_Group4(commandData, "SMSReceiver", dm, userControls);
+                        ParseCommand_Numbers(commandData, "SMSReceiver", dm, userControls);
                         break;
                     case 60:
                         // Command 60 fills the same SMSReceiver fields as command 2, but uses the
                         // second clear and parse variants.
                         ParseCommand_ClearNumbers2("SMSReceiver",6,dm);
-                        ParseCommand_Group11(commandData, "SMSReceiver", dm, userControls);
+                        ParseCommand_Numbers2(commandData, "SMSReceiver", dm, userControls);
                         break;
                     case 3:
                         ParseCommand_ClearNumbers("VoiceAccessNumber", 3, dm);
-                        ParseCommand_Group4(commandData, "VoiceAccessNumber", dm, userControls);
+                        ParseCommand_Numbers(commandData, "VoiceAccessNumber", dm, userControls);
                         break;
                     case 4:
                         ParseCommand_ClearNumbers("CommandAccessNumber", 3, dm);
-                        ParseCommand_Group4(commandData, "CommandAccessNumber", dm, userControls);
+                        ParseCommand_Numbers(commandData, "CommandAccessNumber", dm, userControls);
                         break;
                     case 9:
                         ParseCommand_ClearNumbers("AlarmCallNumber", 3, dm);
-                        ParseCommand_Group4(commandData, "AlarmCallNumber", dm, userControls);
+                        ParseCommand_Numbers(commandData, "AlarmCallNumber", dm, userControls);
                         break;
                     case 41:
                         ParseCommand_ClearNumbers("CallButtonNumber", 1, dm);
-                        ParseCommand_Group4(commandData, "CallButtonNumber", dm, userControls);
+                        ParseCommand_Numbers(commandData, "CallButtonNumber", dm, userControls);
                         break;
                     case 17: 
-                        ParseCommand_Group5 (commandData, dm, userControls);
+                        ParseCommand_Messages (commandData, dm, userControls);
                         break;
                     case 43:
-                        ParseCommand_Group8 (commandData, dm, userControls);
+                        ParseCommand_OvlsCodes (commandData, dm, userControls);
                         break;
                     case 20:
                         // The three IP receiver fields are emptied first for the same reason.
@@ -644,28 +644,28 @@ namespace BRADETO.Applications.PersonLarmKonf
                         dm.IppParams["IPReceiver1"].PValue = new IPAddressWithPort();
                         dm.IppParams["IPReceiver2"].PValue = new IPAddressWithPort();
                         dm.IppParams["IPReceiver3"].PValue = new IPAddressWithPort();
-                        ParseCommand_Group6(commandData, "IPReceiver", dm, userControls);
+                        ParseCommand_IPAddresses(commandData, "IPReceiver", dm, userControls);
                         break;
                     case 26:
-                        ParseCommand_Group6(commandData, "TCPChannel", dm,userControls);
+                        ParseCommand_IPAddresses(commandData, "TCPChannel", dm,userControls);
                         break;
                     case 21:
                         ParseCommand_ClearNumbers("APNServer", 1, dm);
-                        ParseCommand_Group7(commandData, "APNServer", dm, userControls);
+                        ParseCommand_APN(commandData, "APNServer", dm, userControls);
                         break;
                     case 22:
                         ParseCommand_ClearNumbers("APNUser", 1, dm);
-                        ParseCommand_Group7(commandData, "APNUser", dm, userControls);
+                        ParseCommand_APN(commandData, "APNUser", dm, userControls);
                         break;
                     case 23:
                         ParseCommand_ClearNumbers("APNPass", 1, dm);
-                        ParseCommand_Group7(commandData, "APNPass", dm, userControls);
+                        ParseCommand_APN(commandData, "APNPass", dm, userControls);
                         break;
                     case 6:
                         ParseCommand_UnitIdP6(commandData, unitIdentifier, dm, userControls);
                         break;
                     case 61:
-                        ParseCommand_Group10(commandData, dm, userControls);
+                        ParseCommand_EMMasks(commandData, dm, userControls);
                         break;
                     case 999:
                         ParseCommand_GroupMASK(commandData, dm, userControls);

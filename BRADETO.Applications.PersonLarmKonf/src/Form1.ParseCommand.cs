@@ -28,7 +28,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             GenerateSettings(commandCollection, dataModel, userControls);
         }
 
-        private static void ParseCommand_Group1(string s, DataModel dm, IDictionary<string, UserControl> userControls)
+        private static void ParseCommand_Parameters(string s, DataModel dm, IDictionary<string, UserControl> userControls)
         {
             // Alternation order matters: the GPS form is tried before the signed decimal, and the
             // decimal before the plain integer, so "12.5" stays one value instead of stopping at
@@ -241,7 +241,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             }
         }
 
-        private static void ParseCommand_Group2(string s, DataModel dm, IDictionary<string, UserControl> userControls)
+        private static void ParseCommand_AckSequence(string s, DataModel dm, IDictionary<string, UserControl> userControls)
         {
             Regex r = new Regex("(?<param>(\\w{3}))" +
                                                 "(?<data>([A-Da-d0-9*#]{1,3}))");
@@ -262,7 +262,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             }
         }
 
-        private static void ParseCommand_Group3(String s)
+        private static void ParseCommand_Version(String s)
         {
             Regex r = new Regex(
                "(" +
@@ -322,7 +322,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             }
         }
 
-        private static void ParseCommand_Group4(string s, string t, DataModel dm, IDictionary<string, UserControl> userControls)
+        private static void ParseCommand_Numbers(string s, string t, DataModel dm, IDictionary<string, UserControl> userControls)
         {
             // emergencyCallCenterNO
             Regex r = new Regex("([Tt]\\d{2}" +
@@ -350,7 +350,7 @@ namespace BRADETO.Applications.PersonLarmKonf
         }
 
         // Support numbers
-        private static void ParseCommand_Group11(string s, string t, DataModel dm, IDictionary<string, UserControl> userControls)
+        private static void ParseCommand_Numbers2(string s, string t, DataModel dm, IDictionary<string, UserControl> userControls)
         {
             Regex r = new Regex("([Tt]\\d{2}" +
                                                 "(?<data>((([A-Da-d*#+])|(\\d)){1,19})))");
@@ -375,7 +375,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             }
         }
 
-        private static void ParseCommand_Group5(string s, DataModel dm, IDictionary<string, UserControl> userControls)
+        private static void ParseCommand_Messages(string s, DataModel dm, IDictionary<string, UserControl> userControls)
         {
             // Layout is "M", a two-digit id, a two-digit length, then text. For example,
             // "M0105Hello" stores "Hello" under UserDefinedMessage01 and passes whatever follows
@@ -405,12 +405,12 @@ namespace BRADETO.Applications.PersonLarmKonf
                     // recursion ends when the remainder is empty or no longer matches.
                     UserDefinedMessage = data.Substring(textLength);
                     if (UserDefinedMessage.Length > 0)
-                        ParseCommand_Group5(UserDefinedMessage, dm, userControls);
+                        ParseCommand_Messages(UserDefinedMessage, dm, userControls);
                 }
             }
         }
 
-        private static void ParseCommand_Group6(string s, string t, DataModel dm, IDictionary<string, UserControl> userControls)
+        private static void ParseCommand_IPAddresses(string s, string t, DataModel dm, IDictionary<string, UserControl> userControls)
         {
             // The regex checks only digit counts, so octets above 255 or ports above 65535 pass
             // through to SetValue.
@@ -437,7 +437,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             }
         }
 
-        private static void ParseCommand_Group7(string s, string t, DataModel dm, IDictionary<string, UserControl> userControls)
+        private static void ParseCommand_APN(string s, string t, DataModel dm, IDictionary<string, UserControl> userControls)
         {
             // Anchored at both ends, so there is at most one match and only t1 can be filled.
             Regex r = new Regex("^(([SUPsup](?<data>([A-Za-z0-9.-]+)))$)");
@@ -461,7 +461,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             }
         }
 
-        private static void ParseCommand_Group8(string s, DataModel dm, IDictionary<string, UserControl> userControls)
+        private static void ParseCommand_OvlsCodes(string s, DataModel dm, IDictionary<string, UserControl> userControls)
         {
             // "M0112" gives id "01" and code "12". The match always covers exactly five
             // characters, so Substring(5) below is always in range.
@@ -480,7 +480,7 @@ namespace BRADETO.Applications.PersonLarmKonf
                 }
 
                 if (paramString2.Length > 0)
-                    ParseCommand_Group8(paramString2, dm, userControls);
+                    ParseCommand_OvlsCodes(paramString2, dm, userControls);
             }
         }
 
@@ -532,7 +532,7 @@ namespace BRADETO.Applications.PersonLarmKonf
             }
         }
 
-        private static void ParseCommand_Group9(string s, DataModel dm, IDictionary<string, UserControl> userControls)
+        private static void ParseCommand_Radio(string s, DataModel dm, IDictionary<string, UserControl> userControls)
         {
             // The RM, IM and MS registers accept up to 16 hex digits.
             Regex r = new Regex("((?<param>(([RIri][Mm][123])|([Mm][Ss][TtPp])))(?<data>([0-9A-Fa-f]{1,16})))" +
@@ -562,8 +562,7 @@ namespace BRADETO.Applications.PersonLarmKonf
         }
 
 
-        // Group10: EmC_
-        private static void ParseCommand_Group10(string s, DataModel dm, IDictionary<string, UserControl> userControls)
+        private static void ParseCommand_EMMasks(string s, DataModel dm, IDictionary<string, UserControl> userControls)
         {
             // RightToLeft yields the matches from the end of the string backwards, so when one EM
             // register appears twice the leftmost occurrence is written last and its value is the
