@@ -44,16 +44,13 @@ namespace BRADETO.Controls.PersonLarm
     /// Base interface for a basic control. 
     /// Holds basic parameter name, value, checkbox variables.
     /// </summary>
-    /// <typeparam name="T">The parameter type</typeparam>
     /// <typeparam name="T">datatype of the control's parameter value</typeparam>
 	public interface IPersonLarmControlGeneric<T> : IPersonLarmControlBase
 	{
         /// <summary>
         /// ParamData holds the current value and ParameterDefault the value used as the default.
+        /// Display and configure a paramater of tyoe T
         /// </summary>
-		/// <summary>
-		/// Display and configure a paramater of tyoe T
-		/// </summary>
 		T ParamData
 		{
 			// Setters in the controls here also refresh the displayed inner controls.

@@ -7,7 +7,6 @@ namespace BRADETO.Controls.PersonLarm
     /// Interface for basic controls with minimum and maximum
     /// parameters.
     /// </summary>
-    /// <typeparam name="T">The value type</typeparam>
     /// <typeparam name="T">System.Comparable data type</typeparam>
     public interface IMaxMin<T>
     {
@@ -39,7 +38,6 @@ namespace BRADETO.Controls.PersonLarm
     /// Base interface for basic device parameter data. 
     /// </summary>
     /// <typeparam name="T">The type of a parameter</typeparam>
-    /// <typeparam name="T">device parameter data</typeparam>
     public interface IPersonLarmDataTypeGeneric<T> : IPersonLarmDataType
     {
         /// <summary>
@@ -58,7 +56,7 @@ namespace BRADETO.Controls.PersonLarm
         /// parameter.
         /// </summary>
         /// <returns>String value of the object data</returns>
-        new string ToString();
+        string ToString();
     }
 
     /// <summary>
@@ -82,7 +80,6 @@ namespace BRADETO.Controls.PersonLarm
         /// Sets the value of the PersonLarm datatype from a configuration item
         /// Attempts to update the object's PValue data with a string retrieved from the device
         /// </summary>
-        /// <param name="s">String to parse for a value</param>
         /// <param name="s">Data received form device with PX300 protocol response</param>
         /// <remarks>
         /// This API can be implemented so as to completely fill the
